@@ -3,6 +3,14 @@ using System.IO;
 
 namespace CTR500F_SettingTool {
     public static class DEF {
+    //! サービスマン専用メニューの暗証番号
+    public const string SERVICE_PIN = "5000";
+
+    //! 制御文字
+    public const byte STX = 0x02;
+    public const byte ETX = 0x03;
+    public const byte CR  = 0x0D;
+
     public static class FILENAME
     {
         /// <summary>
@@ -42,6 +50,9 @@ namespace CTR500F_SettingTool {
         public static short TIMEOUT = 2000;
         //! 通信リトライ回数
         public static short RETRY = 3;
+        //! 応答(ACK/NAK)
+        public const byte STATUS_ACK = 0x06;
+        public const byte STATUS_NAK = 0x15;
 
         //! コム設定
         public static class SETTING 
@@ -80,6 +91,22 @@ namespace CTR500F_SettingTool {
                 public const short OPT_1BIT = 1;
                 public const short OPT_2BIT = 2;
             }
+        }
+    }
+
+    //! シリアルIF
+    public static class SerialIF
+    {
+        //! AddQueueEEPの区分
+        public static class Mode
+        {
+            public const short READ  = 0;
+            public const short WRITE = 1;
+        }
+        //! 通信失敗時に表示するメッセージ
+        public static class CMD_D2
+        {
+            public const short DATA = 111;
         }
     }
 

@@ -716,10 +716,10 @@ namespace CTR500F_SettingTool
                         //送信データ保存
                         LogWrite_SendData(m_SndBuf, SndPos);
 
-                        //送信＆受取返信 処理
-                        isSucceeded = com_SendCmd(m_SndBuf, SndPos);
-                        // Without a return wait, the command is sent once and not retried, and the
-                        // result of that single attempt is returned.
+                        //送信＆受取返信 処理(戻り値無しで送信するコマンドは、応答が無くても成功)
+                        isSucceeded = com_SendCmd(m_SndBuf, SndPos) || InfoIF.isReturnWait != "True";
+                        // Without a return wait, the command is sent once and not retried, and it
+                        // succeeds whether or not the meter answers.
                         if (isSucceeded == true || InfoIF.isReturnWait != "True")
                         {
                             break;

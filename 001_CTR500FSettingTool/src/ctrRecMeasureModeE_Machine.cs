@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using AppData;
+using static CTR500F_SettingTool.AppData;
 using PriveTro;
 using System.IO.Ports;
 

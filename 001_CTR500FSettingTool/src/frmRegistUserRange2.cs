@@ -132,10 +132,10 @@ namespace CTR500F_SettingTool
                 dlgSave.Filter = "CTR500F UserRange File|*.USR";
             
                 if (dlgSave.ShowDialog() == DialogResult.OK) {
-                    AppData.Setting.ServiceFileName = dlgSave.FileName;
+                    AppData.Setting.UserRangeFileName = dlgSave.FileName;
 
-                    if (PriveTroMain.XML.Save<t_UserRange>(AppData.UserRange, AppData.Setting.ServiceFileName, "CTR500F通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS) == true) {
-                        PriveTroMain.Log.Write(true, "   File Save : " + AppData.Setting.ServiceFileName);
+                    if (PriveTroMain.XML.Save<t_UserRange>(AppData.UserRange, AppData.Setting.UserRangeFileName, "CTR500F通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS) == true) {
+                        PriveTroMain.Log.Write(true, "   File Save : " + AppData.Setting.UserRangeFileName);
                     }
                 }
                 dlgSave.Dispose();

@@ -187,7 +187,7 @@ namespace CTR500F_SettingTool
         {
             try
             {
-                List<Control> CTRLs = PriveTroMain.WINDOWS.GetAllControls(this);
+                Control[] CTRLs = PriveTroMain.WINDOWS.GetAllControls(this);
                 foreach (Control CTRL in CTRLs)
                 {
                     // Each control is passed to DispJob with the InpParm table and the user

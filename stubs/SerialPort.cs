@@ -83,6 +83,12 @@ namespace System.IO.Ports
                 return;
             }
             m_Client = null;
+            // Shutdown wakes the reader thread out of its blocking Read; Close alone waits for it
+            try
+            {
+                client.Client.Shutdown(SocketShutdown.Both);
+            }
+            catch (SocketException) { }
             client.Close();
             if (m_Reader != Thread.CurrentThread)
             {

@@ -407,6 +407,8 @@ namespace CTR500F_SettingTool
                             //正常応答 ---------------------------
                             if (RecData_To_Memory(InfoIF.BlockName, InfoIF.BlockNo, InfoIF.StartAdr, InfoIF.Size) == false)
                             {
+                                //受信データ不正(長さ不一致等)はリトライし、最後まで不正なら失敗
+                                isSucceeded = false;
                                 continue;
                             }
                             else

@@ -24,7 +24,12 @@ namespace CTR500F_Device
                     device.LoadMemory(args[1]);
                 }
             }
-            int port = System.IO.Ports.SerialPort.TcpPort("COM" + args[0]);
+            int portBase;
+            if (!int.TryParse(Environment.GetEnvironmentVariable("CTR500F_PORT_BASE"), out portBase))
+            {
+                portBase = 47000;   // as stubs/SerialPort.cs
+            }
+            int port = portBase + int.Parse(args[0]);
             device.Start(port);
             Console.WriteLine("CTR500F stand-in for COM" + args[0] + " on 127.0.0.1:" + port + "; type a line to send it as a measurement");
             string line;

@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -134,6 +136,66 @@ namespace CTR500F_SettingTool.Tests
                 Assert.True(large.Width > 330);
                 Assert.Equal(new ushort[] { 110, 210, 310 }, new[] { ui.Word(USER2 + 1), ui.Word(USER2 + 2), ui.Word(USER2 + 3) });
                 Assert.Empty(ui.Messages);
+            }
+        }
+
+        /// <summary>frmRegistUserRange2 for USER 1 against the offline image (no meter), shown so that Load runs.</summary>
+        private static frmRegistUserRange2 UserRange2()
+        {
+            AppData.Setting.CTR500F_IF = false;
+            frmRegistUserRange2 f = new frmRegistUserRange2("USER 1", 1);
+            f.Show();
+            return f;
+        }
+
+        [Fact]
+        public void UserRange_RefusesOnePointThenFitsWithX2()
+        {
+            using (Ui ui = new Ui(false))
+            {
+                ushort[] xy = { 100, 0, 0, 0, 0, 200, 300 };   // X1 Y1 Y2 Y3 - X2 X3
+                for (int i = 0; i < xy.Length; i++) AppData.CTR500F_Data.D3_User[i] = xy[i];
+                frmRegistUserRange2 f = UserRange2();
+                DataGridView grid = Ui.Get<DataGridView>(f, "dgvInput");
+                Enter(grid, 1, 0, "11");
+                Enter(grid, 2, 0, "10");
+                Ui.Click(f, "btnCalcStart");
+                Assert.Equal(new short[] { 105 }, ui.Messages);
+                Assert.Equal("", Ui.Get<Label>(f, "lblCalcResult_a1").Text);
+
+                // below X2 = 20.0: (10,11) (15,16); from X2 on: (20,22) (30,34)
+                string[][] pairs = { new[] { "16", "15" }, new[] { "22", "20" }, new[] { "34", "30" } };
+                for (int i = 0; i < pairs.Length; i++)
+                {
+                    Enter(grid, 1, i + 1, pairs[i][0]);
+                    Enter(grid, 2, i + 1, pairs[i][1]);
+                }
+                Ui.Get<CheckBox>(f, "chkUse_X2").Checked = true;
+                Ui.Click(f, "btnCalcStart");
+                string[] result = new[] { "lblCalcResult_a1", "lblCalcResult_b1", "lblCalcResult_a2", "lblCalcResult_b2" }.Select(n => Ui.Get<Label>(f, n).Text).ToArray();
+                // segment 2 is refitted through segment 1 at X2 (21.0) and its own value at the largest X (34.0)
+                Assert.Equal(new[] { "1.0000", "1.0000", "1.3000", "-5.0000" }, result);
+                Assert.Equal(new ushort[] { 110, 210, 340 }, new[] { AppData.CTR500F_Data.D3_User[1], AppData.CTR500F_Data.D3_User[2], AppData.CTR500F_Data.D3_User[3] });
+            }
+        }
+
+        [Fact]
+        public void UserRangeFile_SaveThenOpenStartsAtTheSavedFile()
+        {
+            using (Ui ui = new Ui(false))
+            {
+                string dir = Path.Combine(Path.GetTempPath(), "usr_" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(dir);
+                string file = Path.Combine(dir, "range.USR");
+                frmRegistUserRange2 f = UserRange2();
+                ToolStripMenuItem menu = (ToolStripMenuItem)f.MainMenuStrip.Items[0];
+                ui.WhenFileDialog(file);
+                menu.DropDownItems[1].PerformClick();          // 名前をつけて保存
+                ui.WhenFileDialog(null);
+                menu.DropDownItems[0].PerformClick();          // 開く
+                Assert.True(File.Exists(file));
+                Assert.Equal(file, ui.DialogFolders[1]);
+                Assert.Equal("", AppData.Setting.ServiceFileName);
             }
         }
     }

@@ -209,6 +209,7 @@ namespace CTR500F_SettingTool.Tests
                 Assert.Equal("05", shown);
                 Assert.True(PriveTroMain.XML.Load<t_CTR500F_Data>(ref image, Ui.AppFile(DEF.FILENAME.CTR500F_EEPROM_FILENAME), PriveTroMain.XML.ENCODING_SHIFT_JIS));
                 Assert.Equal(0, image.D1_Common[DEF.ADR.BL00_COMMON.ADR9_MACHINE_NO]);
+                Assert.Equal(new short[] { 303 }, ui.Messages);      // no port: no 110
             }
         }
     }

@@ -159,6 +159,8 @@ namespace CTR500F_SettingTool.Tests
                 Receive<frmRecMeasureModeE>(ui, 4, f =>
                 {
                     Ui.Click(Ui.Get<Control>(f, "ctrMachine_01"), "btnStart_01");
+                    ui.Meter.SendLine("12.3%");          // no D: rejected
+                    Ui.WaitFor(() => false, 300);
                     ui.Meter.SendLine("D0112.3%");       // the reading is shown, ACK sent, port closed
                     form = f;
                 });

@@ -31,7 +31,7 @@ namespace CTR500F_SettingTool.Tests
                 ui.Meter.Memory[0x1B2 + 5] = 2;         // D4_Common2 ECO
                 string file = Path.Combine(Path.GetTempPath(), "svc_" + Guid.NewGuid().ToString("N") + ".CTR500F");
                 bool wrongStayed = false;
-                ushort readGrain = 0, readEco = 0;
+                ushort readGrain = 0, readEco = 0, opened = 0;
                 ui.When<frmPassWord>(f =>
                   {
                       Ui.Get<TextBox>(f, "txtPassWord").Text = "1111";
@@ -43,6 +43,13 @@ namespace CTR500F_SettingTool.Tests
                   .When<frmServiceMenu>(f =>
                   {
                       Ui.Click(f, "btnReadCTR500F");
+                      AppData.CTR500F_Data = new t_CTR500F_Data();
+                      ui.WhenFileDialog(file).When<frmServiceSelect>(g =>
+                      {
+                          opened = AppData.CTR500F_Data.D1_Common[DEF.ADR.BL00_COMMON.ADR9_MACHINE_NO];
+                          Ui.Click(g, "btnReturnMenu");
+                      });
+                      Ui.Click(f, "btnFileOpen");
                       Ui.Click(f, "btnReturn");
                   })
                   .When<frmServiceSelect>(f =>
@@ -65,6 +72,8 @@ namespace CTR500F_SettingTool.Tests
                 t_CTR500F_Data saved = new t_CTR500F_Data();
                 Assert.True(PriveTroMain.XML.Load<t_CTR500F_Data>(ref saved, file, PriveTroMain.XML.ENCODING_SHIFT_JIS));
                 Assert.Equal(5, saved.D1_Common[DEF.ADR.BL00_COMMON.ADR9_MACHINE_NO]);
+                Assert.Equal(5, opened);                    // the saved file opened again
+                Assert.Equal(file, AppData.Setting.ServiceFileName);
                 Assert.Equal(new short[] { 100, 200 }, ui.Messages);
             }
         }

@@ -59,13 +59,7 @@ namespace CTR500F_SettingTool
         /// </summary>
         public void DispLargeGraph(PictureBox P_Box, short P_Kind)
         {
-            Bitmap bmpOld = m_BmpLarge;
-            m_BmpLarge = Draw(P_Kind, P_Box.ClientSize);
-            P_Box.Image = m_BmpLarge;
-            if (bmpOld != null)
-            {
-                bmpOld.Dispose();
-            }
+            SetImage(P_Box, ref m_BmpLarge, Draw(P_Kind, P_Box.ClientSize));
         }
 
         /// <summary>
@@ -95,19 +89,21 @@ namespace CTR500F_SettingTool
 
         private void DispGraphs()
         {
-            Bitmap bmpOld1 = m_Bmp1;
-            Bitmap bmpOld2 = m_Bmp2;
-            m_Bmp1 = Draw(1, m_Graph1.ClientSize);
-            m_Bmp2 = Draw(2, m_Graph2.ClientSize);
-            m_Graph1.Image = m_Bmp1;
-            m_Graph2.Image = m_Bmp2;
-            if (bmpOld1 != null)
+            SetImage(m_Graph1, ref m_Bmp1, Draw(1, m_Graph1.ClientSize));
+            SetImage(m_Graph2, ref m_Bmp2, Draw(2, m_Graph2.ClientSize));
+        }
+
+        /// <summary>
+        /// 新しい画像を表示してから、それまでの画像を解放する
+        /// </summary>
+        private void SetImage(PictureBox P_Box, ref Bitmap P_Bmp, Bitmap P_New)
+        {
+            Bitmap bmpOld = P_Bmp;
+            P_Bmp = P_New;
+            P_Box.Image = P_New;
+            if (bmpOld != null)
             {
-                bmpOld1.Dispose();
-            }
-            if (bmpOld2 != null)
-            {
-                bmpOld2.Dispose();
+                bmpOld.Dispose();
             }
         }
 

@@ -12,7 +12,7 @@ namespace System.IO.Ports
 {
     public class SerialPort : Component
     {
-        public const int DEFAULT_PORT_BASE = 47000;
+        private const int DEFAULT_PORT_BASE = 47000;
 
         private TcpClient m_Client;
         private NetworkStream m_Stream;
@@ -42,7 +42,7 @@ namespace System.IO.Ports
         }
 
         /// <summary>TCP port for "COMn": the base from CTR500F_PORT_BASE plus n.</summary>
-        public static int TcpPort(string P_PortName)
+        private static int TcpPort(string P_PortName)
         {
             int portBase;
             if (!int.TryParse(Environment.GetEnvironmentVariable("CTR500F_PORT_BASE"), out portBase))

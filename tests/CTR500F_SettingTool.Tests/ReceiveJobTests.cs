@@ -132,7 +132,8 @@ namespace CTR500F_SettingTool.Tests
                     ui.Meter.SendLine("D*");             // the meter's end: the port closes
                     form = f;
                 });
-                ui.Then(() => form != null && Column(form, 1).Contains("*") && Ui.Get<Button>(form, "btnRecStart").Visible, () =>
+                // the meter's end row, then the port closed by the program
+                ui.Then(() => form != null && Column(form, 1).Contains("*") && ui.MeterLog.EndsWith("program disconnected" + Environment.NewLine), () =>
                   {
                       rows = Column(form, 1);
                       averages = new[] { "lblMoisture", "lblTemp", "lblMeasureCount" }.Select(n => Ui.Get<Label>(form, n).Text).ToArray();

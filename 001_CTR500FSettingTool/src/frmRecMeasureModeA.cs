@@ -20,7 +20,6 @@ namespace CTR500F_SettingTool
             public string RecTime;
         }
         t_data m_data;
-        delegate void Delegate_write(t_data P_data);
 
         public frmRecMeasureModeA()
         {
@@ -181,13 +180,16 @@ namespace CTR500F_SettingTool
                 strMsg = SerialIF.com_GetRecData();
                 if (strMsg != "")
                 {
-                    if (com_RecSepDisp(strMsg))
+                    // The message is parsed and its row added on the UI thread, so the numbering
+                    // and the clear never run at once. BeginInvoke does not wait for the UI
+                    // thread, so a port close there cannot wait on this thread in turn.
+                    this.BeginInvoke((MethodInvoker)delegate
                     {
-                        // Invoke blocks this serial-port thread until the UI thread has added the
-                        // row. m_data is a struct, so the boxed copy in the argument array is what
-                        // gets shown.
-                        this.Invoke(new Delegate_write(dgvRecData_Add1Line), new object[] { m_data });
-                    }
+                        if (com_RecSepDisp(strMsg))
+                        {
+                            dgvRecData_Add1Line(m_data);
+                        }
+                    });
                 }
             }
             catch (Exception ex)

@@ -27,7 +27,6 @@ namespace CTR500F_SettingTool
             public Font GrainSelectFont;
             public string RecTime;
         }
-        private delegate void Delegate_write(t_data P_data);
 
         private bool m_isRecMode;
         private int m_RecCnt;
@@ -178,12 +177,16 @@ namespace CTR500F_SettingTool
                 // An empty string from com_GetRecData is skipped.
                 if (RecData != "")
                 {
-                    if (com_RecSepDisp(RecData) == true)
+                    // DataReceived is raised off the UI thread, so the record is parsed (it reads
+                    // the grain labels and m_data) and shown on the UI thread. BeginInvoke does
+                    // not wait for it, so a port close there cannot wait on this thread in turn.
+                    this.BeginInvoke((MethodInvoker)delegate
                     {
-                        // DataReceived is raised off the UI thread, so the labels are updated
-                        // through Invoke. Because t_data is a struct, a copy of m_data is passed.
-                        this.Invoke(new Delegate_write(Disp_RecResult), m_data);    //結果表示
-                    }
+                        if (com_RecSepDisp(RecData) == true)
+                        {
+                            Disp_RecResult(m_data);    //結果表示
+                        }
+                    });
                 }
             }
             catch (Exception ex)

@@ -55,7 +55,6 @@ namespace CTR500F_SettingTool
 
             public string   RecTime;
         }
-        private delegate void Delegate_write(t_data P_data);
         private t_data      m_data;
         private t_result    m_result;
         /// <summary>
@@ -290,13 +289,16 @@ namespace CTR500F_SettingTool
                 RecData = SerialIF.com_GetRecData();
                 if (RecData != "")
                 {
-                    if (com_RecSepDisp(RecData) == true)
+                    // DataReceived does not run on the UI thread, so the frame is parsed and the
+                    // grid updated there, where the clear also resets the numbering. BeginInvoke
+                    // does not wait, so a port close there cannot wait on this thread in turn.
+                    this.BeginInvoke((MethodInvoker)delegate
                     {
-                        // DataReceived does not run on the UI thread, so the grid is updated
-                        // through Invoke. Invoke waits for the update to finish. m_data is a
-                        // struct, so the delegate receives a copy.
-                        this.Invoke(new Delegate_write(dgvRecData_Add1Line), m_data);
-                    }
+                        if (com_RecSepDisp(RecData) == true)
+                        {
+                            dgvRecData_Add1Line(m_data);
+                        }
+                    });
                 }
             }
             catch (Exception ex)

@@ -32,8 +32,6 @@ namespace CTR500F_SettingTool
         /// </summary>
         private bool m_CommanSending = false;
 
-        private delegate void Delegate_write(t_data P_data);
-
         public frmRecMeasureModeD()
         {
             InitializeComponent();
@@ -278,12 +276,16 @@ namespace CTR500F_SettingTool
                 // 受信データなしが、受信データが<CR>なら、処理終了
                 if (RecData != "")
                 {
-                    // 受信データを解析して内部変数に格納
-                    if (com_RecSepDisp(RecData))
+                    // 解析と行追加はUIスレッドで行う(BeginInvokeは待たないので、ポートクローズと待ち合わせにならない)
+                    this.BeginInvoke((MethodInvoker)delegate
                     {
-                        // 受信結果を一覧に1行追加
-                        this.Invoke(new Delegate_write(dgvRecData_Add1Line), new object[] { m_data });
-                    }
+                        // 受信データを解析して内部変数に格納
+                        if (com_RecSepDisp(RecData))
+                        {
+                            // 受信結果を一覧に1行追加
+                            dgvRecData_Add1Line(m_data);
+                        }
+                    });
                 }
             }
             catch (Exception ex)
@@ -333,8 +335,7 @@ namespace CTR500F_SettingTool
                 {
                     // The stop button only sends the stop command. Receive mode ends here, once
                     // the device's '*' line arrives. The timer then sees this flag and closes the
-                    // port. The close happens in the timer, so it never runs inside the Invoke
-                    // call that the serial receive handler is still blocked on.
+                    // port, outside this row's handling.
                     m_EndReq = true;
                     // D3 pads to at least three digits: 7 becomes "007", and 1000 stays "1000".
                     dgvRecData[0, iRow].Value = P_data.No.ToString("D3");

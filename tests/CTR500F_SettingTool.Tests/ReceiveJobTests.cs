@@ -1,7 +1,9 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -41,6 +43,7 @@ namespace CTR500F_SettingTool.Tests
                 string csv = Path.Combine(Path.GetTempPath(), "modeA_" + Guid.NewGuid().ToString("N") + ".CSV");
                 string[] rows = null;
                 int afterClear = -1;
+                long endMs = -1;
                 Receive<frmRecMeasureModeA>(ui, 0, f =>
                 {
                     Ui.Click(f, "btnRecStart");
@@ -55,12 +58,18 @@ namespace CTR500F_SettingTool.Tests
                     MenuItem(f, "mnuItem_Save");
                     Ui.Click(f, "btnClear");
                     afterClear = Column(f, 1).Length;
+                    ui.Meter.SendLine("13.5");           // arrives while the UI thread is busy
+                    Thread.Sleep(300);
+                    Stopwatch end = Stopwatch.StartNew();
+                    Ui.Click(f, "btnRecEnd");            // closing the port waits for no UI work
+                    endMs = end.ElapsedMilliseconds;
                     Ui.Click(f, "btnFinish");
                 });
                 Open(ui);
                 Assert.Equal(new[] { "12.3", "13.0" }, rows);
                 Assert.Equal(new[] { "Mode A", "No,Moisture[%]", "001,12.3", "002,13.0" }, File.ReadAllLines(csv));
                 Assert.Equal(0, afterClear);
+                Assert.InRange(endMs, 0, 500);
                 Assert.Equal(new short[] { 201 }, ui.Messages);
             }
         }

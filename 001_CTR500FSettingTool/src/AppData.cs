@@ -223,10 +223,9 @@ namespace CTR500F_SettingTool
                 W_ShiftTemp = (Int32)(P_InpParm[w_Pointer].BitShift);
                 W_Temp = W_Temp >> W_ShiftTemp;
                 W_Temp = W_Temp & (Int32)(P_InpParm[w_Pointer].BitMask);
-                // Only fields with a negative MinVal are read as signed, and only values above
-                // 32768 are wrapped, e.g. 0xFFFE becomes 65534 - 65536 = -2; 32768 itself stays
-                // positive.
-                if ((P_InpParm[w_Pointer].MinVal < 0) && (W_Temp > 32768))
+                // Only fields with a negative MinVal are read as signed, and values from 32768
+                // up are wrapped, e.g. 0xFFFE becomes 65534 - 65536 = -2 and 0x8000 -32768.
+                if ((P_InpParm[w_Pointer].MinVal < 0) && (W_Temp > 32767))
                 {
                     W_Temp = W_Temp - 65536;
                 }
@@ -359,8 +358,9 @@ namespace CTR500F_SettingTool
                     try
                     {
                         // Decimal text is scaled to the stored integer and truncated, e.g. "12.34"
-                        // with Bairitsu 100 gives 1234; "1.239" with 100 gives 123.
-                        W_Temp2 = (Int32)(double.Parse(W_Temp1) * P_InpParm[w_Pointer].Bairitsu);
+                        // with Bairitsu 100 gives 1234; "1.239" with 100 gives 123. decimal keeps
+                        // "0.29" * 100 at exactly 29, where double gives 28.999...
+                        W_Temp2 = (Int32)(decimal.Parse(W_Temp1) * P_InpParm[w_Pointer].Bairitsu);
                     }
                     catch (System.Exception e)
                     {

@@ -32,6 +32,9 @@ namespace CTR500F_SettingTool.Tests
                 Assert.Equal(0xFF38, AppData.CTR500F_Data.D2_Grain[14 + 8]);     // block 2, -200
                 Assert.Equal(new[] { "1.5", "+", "True" }, Store(shift, "-1.5", "+"));   // the box's own sign is dropped
                 Assert.Equal(15, AppData.CTR500F_Data.D2_Grain[14 + 8]);
+                t_InpParm hundredths = new t_InpParm("txtValue", "", 0, 9999, 100, false, "D2_Grain", 3, 0, 65535);
+                Assert.Equal("0.29", Store(hundredths, "0.29", "")[0]);          // 0.29 * 100 is below 29 in double
+                Assert.Equal(29, AppData.CTR500F_Data.D2_Grain[14 + 3]);
             }
         }
 

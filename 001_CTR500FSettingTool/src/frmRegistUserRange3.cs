@@ -18,9 +18,9 @@ namespace CTR500F_SettingTool
         private Int16 m_UserNo;
         private String m_UserName;
         /// <summary>
-        /// Each row ties a text box to an address inside the user's D3_User block, with limits 0 to
-        /// 65535. The row order does not follow the address order, since X2 and X3 sit after the Y
-        /// points.
+        /// Each row ties a text box to an address inside the user's D3_User block, with limits 10 to
+        /// 500 (1.0 to 50.0) and all 16 bits of the word. The row order does not follow the address
+        /// order, since X2 and X3 sit after the Y points.
         /// </summary>
         t_InpParm[] InpParm = new t_InpParm[]{
 	        //-------------キャプションラベル------------入力値----入力値----小数桁----マイナス値--データ置き場--    パラメータ番号---------------------------下限値--------------------上限値------------
@@ -83,6 +83,7 @@ namespace CTR500F_SettingTool
                 {
                     //通信失敗時は閉じる
                     Close();
+                    return;
                 }
                 DispAll();
                 PriveTroMain.WINDOWS.ShowTopMost(this);
@@ -209,10 +210,11 @@ namespace CTR500F_SettingTool
             try
             {
                 // D3_User holds one block of ADR_SIZE entries per user and m_UserNo counts from 1,
-                // so user 1 starts at offset 0 and user 2 at ADR_SIZE.
-                Int16 x1 = (Int16)AppData.CTR500F_Data.D3_User[((m_UserNo - 1) * DEF.ADR.BL14_USER.ADR_SIZE) + DEF.ADR.BL14_USER.ADR0_X1];
-                Int16 x2 = (Int16)AppData.CTR500F_Data.D3_User[((m_UserNo - 1) * DEF.ADR.BL14_USER.ADR_SIZE) + DEF.ADR.BL14_USER.ADR5_X2];
-                Int16 x3 = (Int16)AppData.CTR500F_Data.D3_User[((m_UserNo - 1) * DEF.ADR.BL14_USER.ADR_SIZE) + DEF.ADR.BL14_USER.ADR6_X3];
+                // so user 1 starts at offset 0 and user 2 at ADR_SIZE. The words are compared
+                // unsigned, as they are shown.
+                UInt16 x1 = AppData.CTR500F_Data.D3_User[((m_UserNo - 1) * DEF.ADR.BL14_USER.ADR_SIZE) + DEF.ADR.BL14_USER.ADR0_X1];
+                UInt16 x2 = AppData.CTR500F_Data.D3_User[((m_UserNo - 1) * DEF.ADR.BL14_USER.ADR_SIZE) + DEF.ADR.BL14_USER.ADR5_X2];
+                UInt16 x3 = AppData.CTR500F_Data.D3_User[((m_UserNo - 1) * DEF.ADR.BL14_USER.ADR_SIZE) + DEF.ADR.BL14_USER.ADR6_X3];
                 // X軸データの妥当性チェック
                 if (x1 > x2)
                 {
@@ -227,9 +229,9 @@ namespace CTR500F_SettingTool
                     return false;
                 }
 
-                Int16 y1 = (Int16)AppData.CTR500F_Data.D3_User[((m_UserNo - 1) * DEF.ADR.BL14_USER.ADR_SIZE) + DEF.ADR.BL14_USER.ADR1_Y1];
-                Int16 y2 = (Int16)AppData.CTR500F_Data.D3_User[((m_UserNo - 1) * DEF.ADR.BL14_USER.ADR_SIZE) + DEF.ADR.BL14_USER.ADR2_Y2];
-                Int16 y3 = (Int16)AppData.CTR500F_Data.D3_User[((m_UserNo - 1) * DEF.ADR.BL14_USER.ADR_SIZE) + DEF.ADR.BL14_USER.ADR3_Y3];
+                UInt16 y1 = AppData.CTR500F_Data.D3_User[((m_UserNo - 1) * DEF.ADR.BL14_USER.ADR_SIZE) + DEF.ADR.BL14_USER.ADR1_Y1];
+                UInt16 y2 = AppData.CTR500F_Data.D3_User[((m_UserNo - 1) * DEF.ADR.BL14_USER.ADR_SIZE) + DEF.ADR.BL14_USER.ADR2_Y2];
+                UInt16 y3 = AppData.CTR500F_Data.D3_User[((m_UserNo - 1) * DEF.ADR.BL14_USER.ADR_SIZE) + DEF.ADR.BL14_USER.ADR3_Y3];
                 // Y軸データの妥当性チェック
                 if (y1 > y2)
                 {

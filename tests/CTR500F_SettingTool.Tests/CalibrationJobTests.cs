@@ -180,6 +180,24 @@ namespace CTR500F_SettingTool.Tests
         }
 
         [Fact]
+        public void UserRange3_TakesAscendingPointsAbove32767()
+        {
+            using (Ui ui = new Ui(false))
+            {
+                ushort[] xy = { 100, 120, 220, 320, 0, 200, 0xFFFF };   // X3 shown as 6553.5
+                for (int i = 0; i < xy.Length; i++) AppData.CTR500F_Data.D3_User[i] = xy[i];
+                AppData.Setting.CTR500F_IF = false;
+                bool next = false;
+                ui.When<frmRegistUserRange2>(f => { next = true; Ui.Click(f, "btnCancel"); });
+                frmRegistUserRange3 f3 = new frmRegistUserRange3("USER 1", 1);
+                f3.Show();
+                Ui.Click(f3, "btnNext");
+                Assert.Empty(ui.Messages);
+                Assert.True(next);
+            }
+        }
+
+        [Fact]
         public void UserRangeFile_SaveThenOpenStartsAtTheSavedFile()
         {
             using (Ui ui = new Ui(false))

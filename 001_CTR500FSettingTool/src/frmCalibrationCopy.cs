@@ -12,7 +12,7 @@ namespace CTR500F_SettingTool
     {
         /// <summary>
         /// These are the highest source number and the number of user slots. The loops build
-        /// control names from 1 up to these values.
+        /// control names up to these values, sources from 0 and user slots from 1.
         /// </summary>
         private const short COPY_FROM_MAX = 19;
         private const short COPY_TO_MAX = 3;
@@ -51,9 +51,10 @@ namespace CTR500F_SettingTool
                 if (Read_CTR500F() == false)
                 {
                     Close();
+                    return;
                 }
                 this.radKind_00.Checked = true;
-                this.m_CopyFrom = 1;
+                this.m_CopyFrom = 0;
                 // Checking a button runs radEvent_CheckedChanged, which sets m_CopyTo from the
                 // button name. m_CopyTo stays 0 until a user button is checked, and btnAgree_Click
                 // subtracts 1 from it.
@@ -302,13 +303,18 @@ namespace CTR500F_SettingTool
             try
             {
                 // --- コピー元 ---
-                short ii = 1;
-                // Source buttons are looked up by two-digit name, radKind_01 up to radKind_19. The
-                // selected one is Yellow while its group holds focus and LightYellow otherwise;
-                // the rest take the group color.
+                short ii = 0;
+                // Source buttons are looked up by two-digit name, radKind_00 up to radKind_19;
+                // numbers with no button (11, 13 to 16) are skipped. The selected one is Yellow
+                // while its group holds focus and LightYellow otherwise; the rest take the group
+                // color.
                 for (; ii <= COPY_FROM_MAX; ii++)
                 {
                     RadioButton radiobtn = (RadioButton)PriveTro.PriveTroMain.WINDOWS.FindControl(this, ("radKind_" + ii.ToString("00")));
+                    if (radiobtn == null)
+                    {
+                        continue;
+                    }
                     if ((ii == m_CopyFrom))
                     {
                         if (this.m_CopyFromFocused)
@@ -344,7 +350,7 @@ namespace CTR500F_SettingTool
                     }
                     else
                     {
-                        radiobtn.BackColor = this.grpCopyFrom.BackColor;
+                        radiobtn.BackColor = this.grpCopyTo.BackColor;
                     }
 
                 }

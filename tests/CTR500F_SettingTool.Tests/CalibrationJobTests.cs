@@ -43,10 +43,12 @@ namespace CTR500F_SettingTool.Tests
             using (Ui ui = new Ui())
             {
                 ui.Meter.Memory[USER2 + 7] = 5;
+                ui.Meter.Memory[0xC4 + 7] = 3;
                 string shown = null, source = null, after = null;
                 ui.When<frmCalibrationCopy>(f =>
                 {
                     shown = Ui.Get<Label>(f, "lblUserResult_02").Text;
+                    Ui.Click(f, "btnAgree");                        // as opened: source 00 into USER 1
                     source = Ui.Get<RadioButton>(f, "radKind_07").Text;
                     Ui.Get<RadioButton>(f, "radKind_07").Checked = true;
                     Ui.Get<RadioButton>(f, "radUser_03").Checked = true;
@@ -56,6 +58,7 @@ namespace CTR500F_SettingTool.Tests
                 });
                 Ui.Click(ui.ShowMenu(), "btnCalibrationCopy");
                 Assert.Equal("穀物05", shown);
+                Assert.Equal(0, ui.Word(0xC4 + 7));
                 Assert.Equal(7, ui.Word(0xC4 + 28 + 7));
                 Assert.Equal(source, after);
             }

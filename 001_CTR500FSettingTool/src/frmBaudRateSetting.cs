@@ -47,6 +47,7 @@ namespace CTR500F_SettingTool
                 if (!Read_CTR500F())
                 {
                     this.Close();
+                    return;
                 }
                 //画面初期表示
                 Disp_Job((short)AppData.CTR500F_Data.D1_Common[(int)DEF.ADR.BL00_COMMON.ADR8_BAUDRATE]);

@@ -169,6 +169,7 @@ namespace CTR500F_SettingTool
 				if (Read_CTR500F() == false)
 				{
 					this.Close();
+					return;
 				}
                 // This runs after the read so the boxes show the values just fetched from the
                 // meter.

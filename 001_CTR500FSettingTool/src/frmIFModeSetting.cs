@@ -32,6 +32,7 @@ namespace CTR500F_SettingTool
                 if (Read_CTR500F() == false)
                 {
                     Close();
+                    return;
                 }
 
                 //動作モード表示

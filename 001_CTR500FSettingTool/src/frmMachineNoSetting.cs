@@ -42,6 +42,7 @@ namespace CTR500F_SettingTool
                     // A failed read closes the form, so no number is shown from data the device
                     // did not supply.
                     this.Close();
+                    return;
                 }
                 //機器番号表示
                 Init_cmbMachineNo(9);

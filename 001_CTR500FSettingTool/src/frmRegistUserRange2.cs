@@ -65,6 +65,7 @@ namespace CTR500F_SettingTool
                 //CTR500Fから、対象となる３点X/Y値を取得
                 if (Read_CTR500F(111) == false) {
                     Close();
+                    return;
                 }
 
                 // Clear_Chart runs after the XML load, so the table always opens empty. Slope and

@@ -31,6 +31,7 @@ namespace PriveTro
         public struct t_Ctrl
 		{
 			public string FormName;
+			public Form OrgForm;
 			public int OrgWidth;
 			public int OrgHeight;
 			public int NowWidth;
@@ -56,8 +57,9 @@ namespace PriveTro
             public float OrgFontSize;
         }
         /// <summary>
-        /// Forms are keyed by their Name. Calling Init again for the same name overwrites the
-        /// stored originals with the current sizes.
+        /// Forms are keyed by the form itself, so two open forms of the same name keep their own
+        /// originals. Calling Init again for the same form overwrites the stored originals with the
+        /// current sizes. Entries of forms already disposed are dropped.
         /// </summary>
         public bool Init(Form P_Form)
 		{
@@ -67,6 +69,8 @@ namespace PriveTro
 			#endregion
 			try
 			{
+				m_Ctrls.RemoveAll(c => c.OrgForm.IsDisposed);
+
 				//既に初期化している場合
 				int IdxForm = FindForm(P_Form);
 				if(IdxForm<0)
@@ -83,6 +87,7 @@ namespace PriveTro
 					
 					//フォーム名を取得する
 					tmpt_Ctrl.FormName = P_Form.Name;
+					tmpt_Ctrl.OrgForm = P_Form;
 
 					//フォームのサイズを取得する
 					tmpt_Ctrl.NowHeight =  tmpt_Ctrl.OrgHeight = P_Form.Height;
@@ -354,7 +359,7 @@ namespace PriveTro
 		}
 
 		/// <summary>
-		/// Matches by Name and returns the last match, or -1 when none is found.
+		/// Matches the form itself and returns its index, or -1 when none is found.
 		/// </summary>
 		private int FindForm(Form P_Form)
 		{
@@ -367,7 +372,7 @@ namespace PriveTro
 				{
 					for(int iIdx=0;iIdx < m_Ctrls.Count;iIdx++)
 					{
-						if(m_Ctrls[iIdx].FormName == P_Form.Name)
+						if(m_Ctrls[iIdx].OrgForm == P_Form)
 						{
 							Idx_retVar = iIdx;
 						}

@@ -44,6 +44,7 @@ namespace PriveTro
             //戻りデータを格納するデータテーブルを宣言します
             ArrayList wkAryList = new ArrayList();
             bool    wkRead;
+            Microsoft.VisualBasic.FileIO.TextFieldParser myFieldParser = null;
             P_Ary = null;
             try
             {
@@ -62,7 +63,7 @@ namespace PriveTro
                 }
 
                 //CSV読み込みクラスのインスタンスを作成します
-                Microsoft.VisualBasic.FileIO.TextFieldParser myFieldParser = new Microsoft.VisualBasic.FileIO.TextFieldParser(P_FileName,System.Text.Encoding.GetEncoding(P_Encoding ));
+                myFieldParser = new Microsoft.VisualBasic.FileIO.TextFieldParser(P_FileName,System.Text.Encoding.GetEncoding(P_Encoding ));
                 //フィールドを区切る文字を指定する
                 myFieldParser.SetDelimiters(new String[] { P_Deliniter });
 
@@ -144,6 +145,11 @@ namespace PriveTro
             }
             catch (System.Exception ex)
             {
+                //インスタンスを破棄
+                if (myFieldParser != null)
+                {
+                    myFieldParser.Dispose();
+                }
                 m_message = MSG_ERROR + ex.Message;
                 return false;
             }
@@ -181,7 +187,7 @@ namespace PriveTro
                     {
                         if (P_Ary[iRowIdx, iColIdx] != null)
                         {
-                            wkBuf = wkBuf + EncloseDoubleQuotes_Main(P_Ary[iRowIdx, iColIdx].Trim());
+                            wkBuf = wkBuf + EncloseDoubleQuotes_Main(P_Ary[iRowIdx, iColIdx].Trim(), P_Deliniter);
                         }
 
                         //デリミタを付加　ただし最後は付けない
@@ -225,13 +231,14 @@ namespace PriveTro
         /// 指定のデータをCSV形式に変換する
         /// </summary>
         /// <param name="P_Data">文字列</param>
+        /// <param name="P_Deliniter">デリミタ</param>
         /// <returns>変換済み文字列</returns>
-        private string EncloseDoubleQuotes_Main(string P_Data)
+        private string EncloseDoubleQuotes_Main(string P_Data, string P_Deliniter)
         {
             try
             {
                 //ダブルコーテーションで囲む必要があるかを確認
-                if (isNeedEncloseDoubleQuotes(P_Data))
+                if (isNeedEncloseDoubleQuotes(P_Data, P_Deliniter))
                 {
                     P_Data = EncloseDoubleQuotes(P_Data);
                 }
@@ -251,13 +258,15 @@ namespace PriveTro
         /// 対象文字列が、ダブルコーテーションで囲む必要があるかを判定
         /// </summary>
         /// <param name="P_Data">対象文字列</param>
+        /// <param name="P_Deliniter">デリミタ</param>
         /// <returns>必要な場合はｔｒｕｅ</returns>
-        private bool isNeedEncloseDoubleQuotes(string P_Data)
+        private bool isNeedEncloseDoubleQuotes(string P_Data, string P_Deliniter)
         {
-            // The check looks for a comma, not for the chosen delimiter.
+            // The check looks for a comma and for the chosen delimiter.
             return
                 P_Data.IndexOf('\"') > -1 ||
                 P_Data.IndexOf(',') > -1 ||
+                P_Data.IndexOf(P_Deliniter) > -1 ||
                 P_Data.IndexOf('\r') > -1 ||
                 P_Data.IndexOf('\n') > -1 ||
                 P_Data.StartsWith(" ") ||

@@ -106,14 +106,12 @@ namespace PriveTro
                     return false;
                 }
 
-                //ファイルオープン
-                StreamWriter sw = new StreamWriter(m_FileName_FullPath, true, Encoding.GetEncoding("shift_jis"));
-
-                //ファイルに書き込む
-                sw.WriteLine(P_WriteData);
-
-                //ファイルを閉じる
-                sw.Close();
+                //ファイルオープン(書込みに失敗しても閉じる)
+                using (StreamWriter sw = new StreamWriter(m_FileName_FullPath, true, Encoding.GetEncoding("shift_jis")))
+                {
+                    //ファイルに書き込む
+                    sw.WriteLine(P_WriteData);
+                }
 
                 m_message = MSG_OK;
                 return true;
@@ -154,6 +152,7 @@ namespace PriveTro
             catch(System.Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                m_message = MSG_ERROR + ex.Message;
                 return false;
             }
         }

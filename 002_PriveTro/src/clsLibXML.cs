@@ -59,11 +59,12 @@ namespace PriveTro
 				// Adds an xmlns:ProjectName declaration whose value is the given project name.
 				namespaces.Add("ProjectName" , P_ProjectName);
 
-				// Passing false overwrites any existing file. If an exception occurs before Close,
-				// the writer stays open.
-				StreamWriter objWriter = new StreamWriter(P_FileName , false , Encoding.GetEncoding(P_Encoding));
-				serializer.Serialize(objWriter , P_XMLData , namespaces);
-				objWriter.Close();
+				// Passing false overwrites any existing file. The writer is closed even when
+				// serialization throws.
+				using (StreamWriter objWriter = new StreamWriter(P_FileName , false , Encoding.GetEncoding(P_Encoding)))
+				{
+					serializer.Serialize(objWriter , P_XMLData , namespaces);
+				}
 
 				//---------------------
 				// 正常終了
@@ -89,12 +90,13 @@ namespace PriveTro
 			try
 			{
 				XmlSerializer serializer = new XmlSerializer(typeof(Type));
-				// The reader is created with the given encoding. If an exception occurs, the
-				// reader is not closed and P_XMLData is left unchanged.
-				StreamReader reader = new StreamReader(P_FileName , Encoding.GetEncoding(P_Encoding));
-				Type data = (Type)serializer.Deserialize(reader);
-				P_XMLData = data ;
-				reader.Close();
+				// The reader is created with the given encoding and closed even when an
+				// exception occurs; P_XMLData is then left unchanged.
+				using (StreamReader reader = new StreamReader(P_FileName , Encoding.GetEncoding(P_Encoding)))
+				{
+					Type data = (Type)serializer.Deserialize(reader);
+					P_XMLData = data ;
+				}
 
 				//---------------------
 				// 正常終了

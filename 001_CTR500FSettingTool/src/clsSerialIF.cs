@@ -1113,7 +1113,8 @@ namespace CTR500F_SettingTool
                 m_AckFlg = false;
                 m_NakFlg = false;
 
-                //受信バッファクリア
+                //受信バッファクリア(前回の応答の先頭が次の応答と見なされないように内容も消す)
+                Array.Clear(m_RecBuf, 0, m_RecBuf.Length);
                 m_Port.DiscardInBuffer();
             }
             catch (Exception ex)

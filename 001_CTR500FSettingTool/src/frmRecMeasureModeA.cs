@@ -343,21 +343,20 @@ namespace CTR500F_SettingTool
                 // The second argument appends, so each save adds a new "Mode A" header block after
                 // what the file already holds. This is why FileSelect turns off the overwrite
                 // prompt.
-                StreamWriter tw = new StreamWriter(P_FName, true);
-
-                // ヘッダー
-                tw.WriteLine("Mode A");
-                tw.WriteLine("No,Moisture[%]");
-
-                // 受信データ
-                for (int i = 0; i < dgvRecData.Rows.Count; i++)
+                using (StreamWriter tw = new StreamWriter(P_FName, true))
                 {
-                    // Every cell in both columns is expected to hold a value, as
-                    // dgvRecData_Add1Line always sets both.
-                    tw.WriteLine(dgvRecData[0, i].Value.ToString() + "," + dgvRecData[1, i].Value.ToString());
-                }
+                    // ヘッダー
+                    tw.WriteLine("Mode A");
+                    tw.WriteLine("No,Moisture[%]");
 
-                tw.Dispose();
+                    // 受信データ
+                    for (int i = 0; i < dgvRecData.Rows.Count; i++)
+                    {
+                        // Every cell in both columns is expected to hold a value, as
+                        // dgvRecData_Add1Line always sets both.
+                        tw.WriteLine(dgvRecData[0, i].Value.ToString() + "," + dgvRecData[1, i].Value.ToString());
+                    }
+                }
 
                 PriveTroMain.Log.Write(true, "   File Save : " + P_FName);
                 return true;

@@ -395,13 +395,14 @@ namespace CTR500F_SettingTool
             try
             {
                 // Opened in append mode, so each save adds another five-line block in Shift_JIS.
-                StreamWriter CSVWriter = new StreamWriter(P_FName, true, System.Text.Encoding.GetEncoding("shift_jis"));
-                CSVWriter.WriteLine("Mode B");
-                CSVWriter.WriteLine("Average Moisture =" + m_data.Moisture+"[%]");
-                CSVWriter.WriteLine("Average Temp     =" + m_data.Temp + "[C]");
-                CSVWriter.WriteLine("Number of Grain  =" + m_data.MeasureCount);
-                CSVWriter.WriteLine("Selected Grain   =" + m_data.GrainSelect);
-                CSVWriter.Dispose();
+                using (StreamWriter CSVWriter = new StreamWriter(P_FName, true, System.Text.Encoding.GetEncoding("shift_jis")))
+                {
+                    CSVWriter.WriteLine("Mode B");
+                    CSVWriter.WriteLine("Average Moisture =" + m_data.Moisture+"[%]");
+                    CSVWriter.WriteLine("Average Temp     =" + m_data.Temp + "[C]");
+                    CSVWriter.WriteLine("Number of Grain  =" + m_data.MeasureCount);
+                    CSVWriter.WriteLine("Selected Grain   =" + m_data.GrainSelect);
+                }
                 PriveTroMain.Log.Write(true, "   File Save : " + P_FName);
                 return true;
             }

@@ -610,29 +610,29 @@ namespace CTR500F_SettingTool
                 // The file is opened in append mode with Shift_JIS encoding. Saving again to the
                 // same file adds another "Mode C" block, which matches the dialog not asking about
                 // overwriting.
-                StreamWriter sw1 = new StreamWriter(P_FName, true, System.Text.Encoding.GetEncoding("shift_jis"));
-                sw1.WriteLine("Mode C");
-                sw1.WriteLine("No,Moisture[%],Temp[C],PulseWidth[ms]");
-
-                // DataGridViewから1行ずつ読み取っていきCSVファイルに出力する
-                for (int rowcnt = 0; rowcnt < dgvRecData.Rows.Count; rowcnt++)
+                using (StreamWriter sw1 = new StreamWriter(P_FName, true, System.Text.Encoding.GetEncoding("shift_jis")))
                 {
-                    // Add1Line fills all four cells of every row, and AllowUserToAddRows is off,
-                    // so there is no empty new-row line whose Value would be null.
-                    sw1.WriteLine(dgvRecData[0, rowcnt].Value.ToString() + "," +
-                                  dgvRecData[1, rowcnt].Value.ToString() + "," +
-                                  dgvRecData[2, rowcnt].Value.ToString() + "," +
-                                  dgvRecData[3, rowcnt].Value.ToString());
+                    sw1.WriteLine("Mode C");
+                    sw1.WriteLine("No,Moisture[%],Temp[C],PulseWidth[ms]");
+
+                    // DataGridViewから1行ずつ読み取っていきCSVファイルに出力する
+                    for (int rowcnt = 0; rowcnt < dgvRecData.Rows.Count; rowcnt++)
+                    {
+                        // Add1Line fills all four cells of every row, and AllowUserToAddRows is off,
+                        // so there is no empty new-row line whose Value would be null.
+                        sw1.WriteLine(dgvRecData[0, rowcnt].Value.ToString() + "," +
+                                      dgvRecData[1, rowcnt].Value.ToString() + "," +
+                                      dgvRecData[2, rowcnt].Value.ToString() + "," +
+                                      dgvRecData[3, rowcnt].Value.ToString());
+                    }
+
+                    // The totals come from m_result without unit text, while the grain is written as
+                    // its displayed name. After a clear these lines have empty values.
+                    sw1.WriteLine("Average Moisture =" + m_result.Moisture + "[%]");
+                    sw1.WriteLine("Average Temp     =" + m_result.Temp + "[C]");
+                    sw1.WriteLine("Number of Grain  =" + m_result.MeasureCount);
+                    sw1.WriteLine("Selected Grain   =" + lblGrainSelect.Text);
                 }
-
-                // The totals come from m_result without unit text, while the grain is written as
-                // its displayed name. After a clear these lines have empty values.
-                sw1.WriteLine("Average Moisture =" + m_result.Moisture + "[%]");
-                sw1.WriteLine("Average Temp     =" + m_result.Temp + "[C]");
-                sw1.WriteLine("Number of Grain  =" + m_result.MeasureCount);
-                sw1.WriteLine("Selected Grain   =" + lblGrainSelect.Text);
-
-                sw1.Dispose();
                 PriveTroMain.Log.Write(true, "   File Save : " + P_FName);
                 return true;
             }

@@ -551,26 +551,25 @@ namespace CTR500F_SettingTool
             try
             {
                 // ファイルを追記モードで開く
-                System.IO.StreamWriter stream = new System.IO.StreamWriter(P_FName, true, System.Text.Encoding.GetEncoding("shift_jis"));
-
-                stream.WriteLine("Mode D");
-                stream.WriteLine("No,Moisture[%],Temp[C],PulseWidth[ms]");
-                for (int i = 0; i < dgvRecData.Rows.Count; i++)
+                using (System.IO.StreamWriter stream = new System.IO.StreamWriter(P_FName, true, System.Text.Encoding.GetEncoding("shift_jis")))
                 {
-                    // Each grid row becomes one CSV line, the '*' end row included. The summary
-                    // lines copy the label texts as shown on screen.
-                    stream.WriteLine(
-                          dgvRecData[0, i].Value.ToString() + "," +
-                          dgvRecData[1, i].Value.ToString() + "," +
-                          dgvRecData[2, i].Value.ToString() + "," +
-                          dgvRecData[3, i].Value.ToString()
-                    );
+                    stream.WriteLine("Mode D");
+                    stream.WriteLine("No,Moisture[%],Temp[C],PulseWidth[ms]");
+                    for (int i = 0; i < dgvRecData.Rows.Count; i++)
+                    {
+                        // Each grid row becomes one CSV line, the '*' end row included. The summary
+                        // lines copy the label texts as shown on screen.
+                        stream.WriteLine(
+                              dgvRecData[0, i].Value.ToString() + "," +
+                              dgvRecData[1, i].Value.ToString() + "," +
+                              dgvRecData[2, i].Value.ToString() + "," +
+                              dgvRecData[3, i].Value.ToString()
+                        );
+                    }
+                    stream.WriteLine("Average Moisture =" + lblMoisture.Text + "[%]");
+                    stream.WriteLine("Average Temp     =" + lblTemp.Text + "[C]");
+                    stream.WriteLine("Number of Grain  =" + lblMeasureCount.Text);
                 }
-                stream.WriteLine("Average Moisture =" + lblMoisture.Text + "[%]");
-                stream.WriteLine("Average Temp     =" + lblTemp.Text + "[C]");
-                stream.WriteLine("Number of Grain  =" + lblMeasureCount.Text);
-
-                stream.Dispose();
 
                 PriveTroMain.Log.Write(true, "   File Save : " + P_FName);
 

@@ -323,11 +323,11 @@ namespace CTR500F_SettingTool
                 {
                     for (int j = i + 1; j < P_ports.Length; j++)
                     {
-                        // Reads the two digits after "COM", which works because ChgComName pads
-                        // every number to at least two digits. A parse error stops the sort and
+                        // Reads the digits between "COM" and the " : " that ChgComName puts after
+                        // them, so COM100 sorts after COM99. A parse error stops the sort and
                         // the array comes back only partly ordered.
-                        short a = Int16.Parse(P_ports[i].Substring(3, 2));
-                        short b = Int16.Parse(P_ports[j].Substring(3, 2));
+                        short a = Int16.Parse(P_ports[i].Substring(3).Split(' ')[0]);
+                        short b = Int16.Parse(P_ports[j].Substring(3).Split(' ')[0]);
                         if (b < a)
                         {
                             string temp;
@@ -354,14 +354,16 @@ namespace CTR500F_SettingTool
             try
             {
                 ArrayList alComPorts = new ArrayList();
-                // Matches "COM" followed by one to three digits whose first digit is not zero.
-                Regex regEx = new Regex("(COM[1-9][0-9]?[0-9]?)");
+                // Matches "(COM" followed by one to three digits whose first digit is not zero and
+                // ")", the form ChgComName reads.
+                Regex regEx = new Regex(@"\(COM[1-9][0-9]?[0-9]?\)");
 
                 // Ports are read from the WMI Plug and Play device list. It returns them in no
                 // port order, so Get_AllComPorts sorts them afterwards.
-                var query = new ManagementClass("Win32_PnPEntity");
-
-                foreach (ManagementObject result in query.GetInstances())
+                using (var query = new ManagementClass("Win32_PnPEntity"))
+                using (ManagementObjectCollection instances = query.GetInstances())
+                foreach (ManagementObject result in instances)
+                using (result)
                 {
                     // Null値はエラーになるのでここでチェック
                     object oChkVal = result.GetPropertyValue("Name");

@@ -221,10 +221,11 @@ namespace CTR500F_SettingTool
                 Regex regSerial = new Regex("(COM[1-9][0-9]?[0-9]?)");
 
                 // WMIクラスからインスタンスを取得している。
-                ManagementClass mcPnPEntity = new ManagementClass("Win32_PnPEntity");
-
+                using (ManagementClass mcPnPEntity = new ManagementClass("Win32_PnPEntity"))
+                using (ManagementObjectCollection instances = mcPnPEntity.GetInstances())
                 // Nameプロパティ(デバイス名情報)を取得
-                foreach (ManagementObject manageObj in mcPnPEntity.GetInstances())
+                foreach (ManagementObject manageObj in instances)
+                using (manageObj)
                 {
                     //Nameプロパティを取得し、Object型の値を文字列に変換
                     object name = manageObj.GetPropertyValue("Name");

@@ -335,11 +335,10 @@ namespace CTR500F_SettingTool
                 {
                     for (int jj = ii + 1; jj < P_ports.Length; jj++)
                     {
-                        // Two characters are taken after "COM" and ")" becomes a space. "COM3)"
-                        // gives "3 ", which Int16.Parse reads as 3 because trailing white space is
-                        // allowed. "COM12)" gives "12".
-                        string sI = P_ports[ii].Substring(P_ports[ii].IndexOf("COM") + 3, 2).Replace(")", " ");
-                        string sJ = P_ports[jj].Substring(P_ports[jj].IndexOf("COM") + 3, 2).Replace(")", " ");
+                        // The digits after "COM" are taken up to a ")" or a space. "COM3)" gives "3",
+                        // "COM12)" gives "12" and "COM100)" gives "100".
+                        string sI = P_ports[ii].Substring(P_ports[ii].IndexOf("COM") + 3).Split(')', ' ')[0];
+                        string sJ = P_ports[jj].Substring(P_ports[jj].IndexOf("COM") + 3).Split(')', ' ')[0];
 
                         // 数値化
                         Int16 I = Int16.Parse(sI);
@@ -370,9 +369,10 @@ namespace CTR500F_SettingTool
                 System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex("(COM[1-9][0-9]?[0-9]?)");  // デバイスドライバ名("(COM[1-9][\d]?[\d]?)")
                 // Win32_PnPEntity lists every Plug and Play device. Only names containing COM1 to
                 // COM999 are kept, so the display text includes the device description.
-                ManagementClass mcPnPEntity = new ManagementClass("Win32_PnPEntity");  // デバイスドライバ情報取得
-
-                foreach (ManagementObject manage in mcPnPEntity.GetInstances())  // 全てのデバイスドライバをセット
+                using (ManagementClass mcPnPEntity = new ManagementClass("Win32_PnPEntity"))  // デバイスドライバ情報取得
+                using (ManagementObjectCollection instances = mcPnPEntity.GetInstances())
+                foreach (ManagementObject manage in instances)  // 全てのデバイスドライバをセット
+                using (manage)
                 {
                     //Nameプロパティがnullのものは除外
                     Object device = manage.GetPropertyValue("Name"); 

@@ -653,8 +653,8 @@ namespace CTR500F_SettingTool
                 }
                 else
                 {
-                    //設定をXML(EEPROM.XML)に記録
-                    PriveTroMain.XML.Save<t_CTR500F_Data>(AppData.CTR500F_Data, DEF.FILENAME.APP_FOLDER + "\\" + DEF.FILENAME.CTR500F_EEPROM_FILENAME, "CTR-500F通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS);
+                    //設定をXML(EEPROM.XML)に記録(記録できなければ失敗)
+                    isSucceeded = PriveTroMain.XML.Save<t_CTR500F_Data>(AppData.CTR500F_Data, DEF.FILENAME.APP_FOLDER + "\\" + DEF.FILENAME.CTR500F_EEPROM_FILENAME, "CTR-500F通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS);
                     Thread.Sleep(100);
                 }
                 return isSucceeded;

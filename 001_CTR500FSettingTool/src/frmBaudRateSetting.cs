@@ -72,8 +72,11 @@ namespace CTR500F_SettingTool
                     //PC側の通信速度も変更
                     AppData.Setting.stgPC.BaudRate=m_ChangedBaudRate;
                     // The settings are saved as Shift-JIS XML right after the device accepts the
-                    // speed, so the stored PC speed matches the device.
-                    PriveTroMain.XML.Save<t_Setting>(AppData.Setting, DEF.FILENAME.APP_FOLDER + "\\" + DEF.FILENAME.SETTING_FILENAME,"CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS);
+                    // speed, so the stored PC speed matches the device. A failed save shows 112.
+                    if (!PriveTroMain.XML.Save<t_Setting>(AppData.Setting, DEF.FILENAME.APP_FOLDER + "\\" + DEF.FILENAME.SETTING_FILENAME,"CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS))
+                    {
+                        MSG.MessageBoxShow(112, Color.WhiteSmoke, MessageBoxButtons.OK);
+                    }
                     // LogWrite reads stgPC.BaudRate, so it has to come after the assignment above.
                     // Moved earlier, it would log the old speed.
                     LogWrite();

@@ -343,8 +343,11 @@ namespace CTR500F_SettingTool
                         break;
                 }
 
-                //設定ファイルの更新
-                PriveTro.PriveTroMain.XML.Save<t_Setting>(AppData.Setting, DEF.FILENAME.APP_FOLDER + @"\" + DEF.FILENAME.SETTING_FILENAME, "CTR500F 通信ソフト", PriveTro.PriveTroMain.XML.ENCODING_SHIFT_JIS);
+                //設定ファイルの更新(保存できない場合は、メッセージ出す)
+                if (!PriveTro.PriveTroMain.XML.Save<t_Setting>(AppData.Setting, DEF.FILENAME.APP_FOLDER + @"\" + DEF.FILENAME.SETTING_FILENAME, "CTR500F 通信ソフト", PriveTro.PriveTroMain.XML.ENCODING_SHIFT_JIS))
+                {
+                    MSG.MessageBoxShow(112, Color.WhiteSmoke, MessageBoxButtons.OK);
+                }
             }
             catch (Exception ex)
             {

@@ -77,8 +77,12 @@ namespace CTR500F_SettingTool
                 if (CheckJob())
                 {
                     // The file is saved before the log line and the message box, so a save error
-                    // skips both and leaves the dialog open.
-                    PriveTroMain.XML.Save<t_Setting>(AppData.Setting, DEF.FILENAME.APP_FOLDER + "\\" + DEF.FILENAME.SETTING_FILENAME, "CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS);
+                    // shows message 112 instead of both and leaves the dialog open.
+                    if (!PriveTroMain.XML.Save<t_Setting>(AppData.Setting, DEF.FILENAME.APP_FOLDER + "\\" + DEF.FILENAME.SETTING_FILENAME, "CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS))
+                    {
+                        MSG.MessageBoxShow(112, Color.WhiteSmoke, MessageBoxButtons.OK);
+                        return;
+                    }
                     LogWrite();
                     MSG.MessageBoxShow(300, Color.White, MessageBoxButtons.OK);
                     this.Close();

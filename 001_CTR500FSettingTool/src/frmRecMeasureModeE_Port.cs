@@ -81,11 +81,15 @@ namespace CTR500F_SettingTool
                 AppData.Setting.ModeE_Com.USB[8] = (short)(cmbUSB8.SelectedIndex + 1);
                 AppData.Setting.ModeE_Com.USB[9] = (short)(cmbUSB9.SelectedIndex + 1);
 
-                // The values above are already written to AppData.Setting. If this save throws,
-                // the error is logged, the dialog stays open, and the changed values remain in
+                // The values above are already written to AppData.Setting. If this save fails,
+                // message 112 is shown, the dialog stays open, and the changed values remain in
                 // memory.
-                PriveTroMain.XML.Save<t_Setting>(AppData.Setting, DEF.FILENAME.APP_FOLDER + @"\" + DEF.FILENAME.SETTING_FILENAME,
-                   "CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS);
+                if (!PriveTroMain.XML.Save<t_Setting>(AppData.Setting, DEF.FILENAME.APP_FOLDER + @"\" + DEF.FILENAME.SETTING_FILENAME,
+                   "CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS))
+                {
+                    MSG.MessageBoxShow(112, Color.WhiteSmoke, MessageBoxButtons.OK);
+                    return;
+                }
 
                 this.Close();
             }

@@ -265,8 +265,11 @@ namespace CTR500F_SettingTool
             {
                 //編集値の反映(D3_User)
                 INPCHK.SetEEPROMImage(InpParm, this, P_Ctrl, m_UserNo, ref m_IsChanged);
-                //ファイルに保存
-                PriveTroMain.XML.Save<t_CTR500F_Data>(AppData.CTR500F_Data, DEF.FILENAME.APP_FOLDER + "\\" + DEF.FILENAME.CTR500F_EEPROM_FILENAME, "CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS);
+                //ファイルに保存(保存できない場合は、メッセージ出す)
+                if (!PriveTroMain.XML.Save<t_CTR500F_Data>(AppData.CTR500F_Data, DEF.FILENAME.APP_FOLDER + "\\" + DEF.FILENAME.CTR500F_EEPROM_FILENAME, "CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS))
+                {
+                    MSG.MessageBoxShow(112, Color.WhiteSmoke, MessageBoxButtons.OK);
+                }
             }
             catch (Exception ex)
             {

@@ -163,12 +163,15 @@ namespace CTR500F_SettingTool
                 // after the edit.
                 this.DispAll();
                 // The file is written in Shift-JIS on every leave of a field, whether or not the
-                // value changed.
-                PriveTroMain.XML.Save<t_CTR500F_Data>(AppData.CTR500F_Data, DEF.FILENAME.APP_FOLDER + @"\" + DEF.FILENAME.CTR500F_EEPROM_FILENAME, "CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS);
+                // value changed. A save that fails shows message 112.
+                if (!PriveTroMain.XML.Save<t_CTR500F_Data>(AppData.CTR500F_Data, DEF.FILENAME.APP_FOLDER + @"\" + DEF.FILENAME.CTR500F_EEPROM_FILENAME, "CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS))
+                {
+                    MSG.MessageBoxShow(112, Color.WhiteSmoke, MessageBoxButtons.OK);
+                }
             }
             catch (Exception ex)
             {
-                // A failed store or save is only logged, and the user sees no message.
+                // A failed store is only logged, and the user sees no message.
                 PriveTroMain.Log.Write(true, "    ◆Error:" + this.Name + ":SetEEPROMImage:" + ex.Message);
                 return;
             }

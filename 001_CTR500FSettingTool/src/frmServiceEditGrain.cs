@@ -209,10 +209,13 @@ namespace CTR500F_SettingTool
                 //全コントロール表示更新
                 DispAll();
 
-                //XMLに保存
-                PriveTro.PriveTroMain.XML.Save<t_CTR500F_Data>(AppData.CTR500F_Data,
+                //XMLに保存(保存できない場合は、メッセージ出す)
+                if (!PriveTro.PriveTroMain.XML.Save<t_CTR500F_Data>(AppData.CTR500F_Data,
                                                                DEF.FILENAME.APP_FOLDER + "\\" + DEF.FILENAME.CTR500F_EEPROM_FILENAME,
-                                                               "CTR500F 通信ソフト", PriveTro.PriveTroMain.XML.ENCODING_SHIFT_JIS);
+                                                               "CTR500F 通信ソフト", PriveTro.PriveTroMain.XML.ENCODING_SHIFT_JIS))
+                {
+                    MSG.MessageBoxShow(112, System.Drawing.Color.WhiteSmoke, MessageBoxButtons.OK);
+                }
 
             }
             catch (Exception ex)

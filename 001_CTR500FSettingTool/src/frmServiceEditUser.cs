@@ -270,10 +270,13 @@ namespace CTR500F_SettingTool
                 // 画面を更新する
                 DispAll();
 
-                // Xmlで保存する
-                PriveTroMain.XML.Save<t_CTR500F_Data>(AppData.CTR500F_Data,
+                // Xmlで保存する(保存できない場合は、メッセージ出す)
+                if (!PriveTroMain.XML.Save<t_CTR500F_Data>(AppData.CTR500F_Data,
                     DEF.FILENAME.APP_FOLDER + "\\" + DEF.FILENAME.CTR500F_EEPROM_FILENAME,
-                    "CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS);
+                    "CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS))
+                {
+                    MSG.MessageBoxShow(112, Color.WhiteSmoke, MessageBoxButtons.OK);
+                }
             }
 
             catch (System.Exception ex)

@@ -211,9 +211,13 @@ namespace CTR500F_SettingTool
         {
             try
             {
-                // The file is written only here. If Save throws, Close is skipped and the dialog
-                // stays open.
-                PriveTroMain.XML.Save<t_Setting>(AppData.Setting, DEF.FILENAME.APP_FOLDER + "\\" + DEF.FILENAME.SETTING_FILENAME, "CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS);
+                // The file is written only here. If Save fails, message 112 is shown, Close is
+                // skipped and the dialog stays open.
+                if (!PriveTroMain.XML.Save<t_Setting>(AppData.Setting, DEF.FILENAME.APP_FOLDER + "\\" + DEF.FILENAME.SETTING_FILENAME, "CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS))
+                {
+                    MSG.MessageBoxShow(112, System.Drawing.Color.WhiteSmoke, MessageBoxButtons.OK);
+                    return;
+                }
 
                 // この画面を閉じる
                 Close();

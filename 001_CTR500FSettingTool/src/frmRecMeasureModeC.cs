@@ -495,7 +495,8 @@ namespace CTR500F_SettingTool
                 // A frame is a one-letter type followed by fixed-width fields. An X frame holds
                 // moisture at 1–4, temperature at 5–8 and pulse width at 9–12. A Y frame holds the
                 // same moisture and temperature, then the count at 9–11 and the grain code at 12.
-                // Index 12 must exist, so anything shorter is rejected.
+                // The text still ends in its CR, so a whole frame is 14 characters; anything
+                // shorter is rejected.
                 if (P_RecData.Length < 14) return false;    // 不正データ
 
                 string _recTime = System.DateTime.Now.ToString("yyyy/MM/dd HH:mm");

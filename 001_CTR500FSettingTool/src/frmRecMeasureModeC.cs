@@ -377,8 +377,9 @@ namespace CTR500F_SettingTool
             try
             {
                 // m_RecCnt is already 1 here for the first X of a new batch, so the old rows and
-                // totals are cleared before the first new row is added.
-                if (m_RecCnt == 1)
+                // totals are cleared before the first new row is added. A Y frame after that one
+                // X keeps them.
+                if (m_RecCnt == 1 && m_LastData == false)
                 {
                     dgvRecData.Rows.Clear();
                     Clear_RecResult();

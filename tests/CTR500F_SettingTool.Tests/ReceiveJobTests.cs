@@ -100,7 +100,7 @@ namespace CTR500F_SettingTool.Tests
         {
             using (Ui ui = new Ui())
             {
-                string[] rows = null, totals = null;
+                string[] rows = null, totals = null, single = null;
                 Receive<frmRecMeasureModeC>(ui, 2, f =>
                 {
                     Ui.Click(f, "btnRecStart");
@@ -114,11 +114,17 @@ namespace CTR500F_SettingTool.Tests
                     Ui.WaitFor(() => Ui.Get<Label>(f, "lblMoisture").Text != "");
                     rows = Column(f, 1).Concat(Column(f, 3)).ToArray();
                     totals = new[] { "lblMoisture", "lblMeasureCount", "lblGrainSelect" }.Select(n => Ui.Get<Label>(f, n).Text).ToArray();
+                    ui.Meter.SendLine("X13.025.00170");  // a batch of one grain
+                    Ui.WaitFor(() => Column(f, 1).Length == 1);
+                    ui.Meter.SendLine("Y13.025.00013");
+                    Ui.WaitFor(() => Ui.Get<Label>(f, "lblMoisture").Text != "");
+                    single = Column(f, 1).Concat(new[] { Ui.Get<Label>(f, "lblMoisture").Text }).ToArray();
                     Ui.Click(f, "btnFinish");
                 });
                 Open(ui);
                 Assert.Equal(new[] { "12.3", "12.7", "150", "160" }, rows);
                 Assert.Equal(new[] { "12.5%", "5粒", "穀物02" }, totals);
+                Assert.Equal(new[] { "13.0", "13.0%" }, single);
             }
         }
 

@@ -103,11 +103,6 @@ namespace CTR500F_SettingTool {
             public const short READ  = 0;
             public const short WRITE = 1;
         }
-        //! 通信失敗時に表示するメッセージ
-        public static class CMD_D2
-        {
-            public const short DATA = 111;
-        }
     }
 
     #region メモリマップ

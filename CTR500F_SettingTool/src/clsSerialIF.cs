@@ -938,7 +938,7 @@ namespace CTR500F_SettingTool
                 if (mInit(P_Port, P_PortNo) == false)
                 {
                     //メッセージボックスを表示（表示文字の番号、フォーム、ボタン）
-                    MSG.MessageBoxShow(110, Color.WhiteSmoke, MessageBoxButtons.OK);
+                    MSG.MessageBoxShow(DEF.ERR.IF, Color.WhiteSmoke, MessageBoxButtons.OK);
                     isSucceeded = false;
                 }
 
@@ -968,7 +968,7 @@ namespace CTR500F_SettingTool
                 if (mClose(P_Port) == false)
                 {
                     //メッセージボックスを表示（表示文字の番号、フォーム、ボタン）
-                    MSG.MessageBoxShow(110, Color.WhiteSmoke, MessageBoxButtons.OK);
+                    MSG.MessageBoxShow(DEF.ERR.IF, Color.WhiteSmoke, MessageBoxButtons.OK);
                     isSucceeded = false;
                 }
 

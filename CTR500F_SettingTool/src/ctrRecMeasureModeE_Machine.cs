@@ -463,9 +463,9 @@ namespace CTR500F_SettingTool
                     // For machine 3 this gives "SC000010000303": fixed prefix, two-digit machine
                     // number, start code.
                     string cmd = "SC00001000" + P_MachineNo.ToString("D2") + "03";
-                    // 110 is the error code passed to CTR500F_IF. BCC and CR are appended. Only
+                    // ERR.IF (110) is the error code passed to CTR500F_IF. BCC and CR are appended. Only
                     // the start command waits for a return.
-                    if (com_SendCommand(cmd, 110, true, true,true) == true)
+                    if (com_SendCommand(cmd, DEF.ERR.IF, true, true,true) == true)
                     {
                         ret_cd = true;
                     }
@@ -510,7 +510,7 @@ namespace CTR500F_SettingTool
                 //"02" : 測定ストップコード
                 string cmd = "SC00001000" + m_MachineNo.ToString("D2") + "02";
                 // Stop does not wait for a return, and the result is ignored.
-                com_SendCommand(cmd, 110, true, true,false);
+                com_SendCommand(cmd, DEF.ERR.IF, true, true,false);
             }
             catch (Exception ex)
             {
@@ -532,7 +532,7 @@ namespace CTR500F_SettingTool
                 //戻り値無しで送信
                 string cmd = ((char)0x04).ToString();
                 // EOT and ACK go out as a single control byte, with no BCC or CR.
-                com_SendCommand(cmd, 110, false, false,false);
+                com_SendCommand(cmd, DEF.ERR.IF, false, false,false);
             }
             catch (Exception ex)
             {
@@ -553,7 +553,7 @@ namespace CTR500F_SettingTool
             {
                 //戻り値無しで送信
                 string cmd = ((char)0x06).ToString();
-                com_SendCommand(cmd,110,false,false, false);
+                com_SendCommand(cmd, DEF.ERR.IF,false,false, false);
             }
             catch (Exception ex)
             {

@@ -75,12 +75,12 @@ namespace CTR500F_SettingTool
                     // speed, so the stored PC speed matches the device. A failed save shows 112.
                     if (!PriveTroMain.XML.Save<t_Setting>(AppData.Setting, DEF.FILENAME.APP_FOLDER + "\\" + DEF.FILENAME.SETTING_FILENAME,"CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS))
                     {
-                        MSG.MessageBoxShow(112, Color.WhiteSmoke, MessageBoxButtons.OK);
+                        MSG.MessageBoxShow(DEF.ERR.FILE_SAVE, Color.WhiteSmoke, MessageBoxButtons.OK);
                     }
                     // LogWrite reads stgPC.BaudRate, so it has to come after the assignment above.
                     // Moved earlier, it would log the old speed.
                     LogWrite();
-                    MSG.MessageBoxShow(302, Color.White, MessageBoxButtons.OK);
+                    MSG.MessageBoxShow(DEF.MSG.CONFIRM_BAUDRATE, Color.White, MessageBoxButtons.OK);
                     this.Close();
                 }
             }
@@ -267,7 +267,7 @@ namespace CTR500F_SettingTool
                 SerialIF.AddQueueEEP(0, AppData.Setting.stgPC.Retry, "D1_Common", 1, 0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
                 if (SerialIF.PortOpen(ref comPort, AppData.Setting.stgPC.PortNo))
                 {
-                    ret = SerialIF.CTR500F_IF(111, ref comPort);
+                    ret = SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref comPort);
                     // The port is closed only when it was opened. If PortOpen fails, nothing is
                     // sent and false is returned.
                     SerialIF.PortClose(ref comPort);
@@ -291,7 +291,7 @@ namespace CTR500F_SettingTool
                 SerialIF.AddQueueEEP(1, AppData.Setting.stgPC.Retry, "D1_Common", 1, 0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
                 if (SerialIF.PortOpen(ref comPort, AppData.Setting.stgPC.PortNo))
                 {
-                    ret = SerialIF.CTR500F_IF(111, ref comPort);
+                    ret = SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref comPort);
                     SerialIF.PortClose(ref comPort);
                 }
                 return ret;

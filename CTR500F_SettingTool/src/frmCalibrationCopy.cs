@@ -423,7 +423,7 @@ namespace CTR500F_SettingTool
                     {
                         SerialIF.AddQueueEEP((int)DEF.SerialIF.Mode.READ, AppData.Setting.stgPC.Retry, "D3_User", BlockNo, (short)DEF.ADR.BL14_USER.ADR7_COPY_INFO, 1);
                     }
-                    result = SerialIF.CTR500F_IF((int)DEF.SerialIF.CMD_D2.DATA, ref comPort);
+                    result = SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref comPort);
                     SerialIF.PortClose(ref comPort);
                 }
                 return result;
@@ -451,7 +451,7 @@ namespace CTR500F_SettingTool
                 SerialIF.AddQueueEEP((int)DEF.SerialIF.Mode.WRITE, AppData.Setting.stgPC.Retry, "D3_User", this.m_CopyTo, (short)DEF.ADR.BL14_USER.ADR7_COPY_INFO, 1);
                 if (SerialIF.PortOpen(ref comPort, AppData.Setting.stgPC.PortNo))
                 {
-                    result = SerialIF.CTR500F_IF((int)DEF.SerialIF.CMD_D2.DATA, ref comPort);
+                    result = SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref comPort);
                     SerialIF.PortClose(ref comPort);
                 }
                 return result;

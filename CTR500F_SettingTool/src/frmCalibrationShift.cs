@@ -517,7 +517,7 @@ namespace CTR500F_SettingTool
 				{
 					// If the port does not open, flag stays false and the load handler closes the
 					// dialog.
-					flag = SerialIF.CTR500F_IF(111, ref this.comPort);
+					flag = SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref this.comPort);
 					// The port is closed right after the exchange, so it is not held open while
 					// the dialog is shown.
 					SerialIF.PortClose(ref this.comPort);
@@ -559,7 +559,7 @@ namespace CTR500F_SettingTool
 				{
 					// If the port does not open, flag stays false, so btnAgree_Click leaves the
 					// dialog open.
-					flag = SerialIF.CTR500F_IF(111, ref this.comPort);
+					flag = SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref this.comPort);
 					SerialIF.PortClose(ref this.comPort);
 				}
 				return flag;

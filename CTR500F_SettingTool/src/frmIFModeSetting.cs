@@ -61,7 +61,7 @@ namespace CTR500F_SettingTool
                     PCSettingChange();
                     LogWrite();
 
-                    MSG.MessageBoxShow(301, Color.White, MessageBoxButtons.OK);
+                    MSG.MessageBoxShow(DEF.MSG.CONFIRM_CTR_SETTING, Color.White, MessageBoxButtons.OK);
                     Close();
                 }
             }
@@ -242,7 +242,7 @@ namespace CTR500F_SettingTool
                 {
                     // The result stays false if the port does not open. The port is closed only on
                     // the path where it opened.
-                    Read_CTR500F_RESULT = SerialIF.CTR500F_IF(111, ref this.comPort);
+                    Read_CTR500F_RESULT = SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref this.comPort);
                     SerialIF.PortClose(ref this.comPort);
                 }
 
@@ -264,7 +264,7 @@ namespace CTR500F_SettingTool
 
                 if (SerialIF.PortOpen(ref this.comPort, AppData.Setting.stgPC.PortNo) == true)
                 {
-                    Write_CTR500F_RESULT = SerialIF.CTR500F_IF(111, ref this.comPort);
+                    Write_CTR500F_RESULT = SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref this.comPort);
                     SerialIF.PortClose(ref this.comPort);
                 }
 
@@ -346,7 +346,7 @@ namespace CTR500F_SettingTool
                 //設定ファイルの更新(保存できない場合は、メッセージ出す)
                 if (!PriveTro.PriveTroMain.XML.Save<t_Setting>(AppData.Setting, DEF.FILENAME.APP_FOLDER + @"\" + DEF.FILENAME.SETTING_FILENAME, "CTR500F 通信ソフト", PriveTro.PriveTroMain.XML.ENCODING_SHIFT_JIS))
                 {
-                    MSG.MessageBoxShow(112, Color.WhiteSmoke, MessageBoxButtons.OK);
+                    MSG.MessageBoxShow(DEF.ERR.FILE_SAVE, Color.WhiteSmoke, MessageBoxButtons.OK);
                 }
             }
             catch (Exception ex)

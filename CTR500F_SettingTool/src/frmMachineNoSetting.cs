@@ -64,7 +64,7 @@ namespace CTR500F_SettingTool
                 if (CheckJob() && Write_CTR500F())
                 {
                     LogWrite();
-                    MSG.MessageBoxShow(303, Color.White, MessageBoxButtons.OK);
+                    MSG.MessageBoxShow(DEF.MSG.CONFIRM_SUCCESS, Color.White, MessageBoxButtons.OK);
                     this.Close();
                 }
             }
@@ -221,7 +221,7 @@ namespace CTR500F_SettingTool
                 SerialIF.AddQueueEEP(0, AppData.Setting.stgPC.Retry, "D1_Common", 1, 0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
                 if (SerialIF.PortOpen(ref comPort , AppData.Setting.stgPC.PortNo))
                 {
-                    ret = SerialIF.CTR500F_IF(111 , ref comPort);
+                    ret = SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref comPort);
                     // The port is closed only when it was opened. If PortOpen fails, false is
                     // returned without an exchange.
                     SerialIF.PortClose(ref comPort);
@@ -245,7 +245,7 @@ namespace CTR500F_SettingTool
                 SerialIF.AddQueueEEP(1, AppData.Setting.stgPC.Retry, "D1_Common", 1, 0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
                 if (SerialIF.PortOpen(ref comPort , AppData.Setting.stgPC.PortNo))
                 {
-                    ret = SerialIF.CTR500F_IF(111 , ref comPort);
+                    ret = SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref comPort);
                     SerialIF.PortClose(ref comPort);
                 }
                 return ret;

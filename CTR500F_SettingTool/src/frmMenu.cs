@@ -174,7 +174,7 @@ namespace CTR500F_SettingTool
 
 				if (SerialIF.PortOpen(ref comPort, AppData.Setting.stgPC.PortNo))
 				{
-					if (SerialIF.CTR500F_IF(111, ref comPort))
+					if (SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref comPort))
 					{
 						//共通ブロック読み込みはDtoC変換しないが、測定モードだけはshort型
 						short retMode = Convert.ToInt16(AppData.CTR500F_Data.D1_Common[(int)DEF.ADR.BL00_COMMON.ADR7_IF_MODE] & 0x00ff);
@@ -243,7 +243,7 @@ namespace CTR500F_SettingTool
 		{
 			try
 			{
-				if (MSG.MessageBoxShow(999, Color.WhiteSmoke, MessageBoxButtons.YesNo) == DialogResult.Yes)
+				if (MSG.MessageBoxShow(DEF.MSG.APP_FINISH, Color.WhiteSmoke, MessageBoxButtons.YesNo) == DialogResult.Yes)
 					Close();
 			}
 			catch (Exception ex)
@@ -381,7 +381,7 @@ namespace CTR500F_SettingTool
 			SerialIF.AddQueueEEP(0, AppData.Setting.stgPC.Retry, "D2_Grain", 2, 0, 3);
 			SerialIF.AddQueueEEP(0, AppData.Setting.stgPC.Retry, "D2_Grain", 3, 0, 3);
 
-			SerialIF.CTR500F_IF(111, ref comPort);
+			SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref comPort);
 		}
 		#endregion
 

@@ -80,11 +80,11 @@ namespace CTR500F_SettingTool
                     // shows message 112 instead of both and leaves the dialog open.
                     if (!PriveTroMain.XML.Save<t_Setting>(AppData.Setting, DEF.FILENAME.APP_FOLDER + "\\" + DEF.FILENAME.SETTING_FILENAME, "CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS))
                     {
-                        MSG.MessageBoxShow(112, Color.WhiteSmoke, MessageBoxButtons.OK);
+                        MSG.MessageBoxShow(DEF.ERR.FILE_SAVE, Color.WhiteSmoke, MessageBoxButtons.OK);
                         return;
                     }
                     LogWrite();
-                    MSG.MessageBoxShow(300, Color.White, MessageBoxButtons.OK);
+                    MSG.MessageBoxShow(DEF.MSG.CONFIRM_PC_SETTING, Color.White, MessageBoxButtons.OK);
                     this.Close();
                 }
             }

@@ -78,7 +78,7 @@ namespace CTR500F_SettingTool
                     else
                     {
                         // ファイル保存できない場合は、メッセージ出す
-                        MSG.MessageBoxShow(112, Color.WhiteSmoke, MessageBoxButtons.OK);
+                        MSG.MessageBoxShow(DEF.ERR.FILE_SAVE, Color.WhiteSmoke, MessageBoxButtons.OK);
                     }
                 }
             }
@@ -131,7 +131,7 @@ namespace CTR500F_SettingTool
                     return;
                 }
 
-                if (MSG.MessageBoxShow(201, Color.WhiteSmoke, MessageBoxButtons.YesNo) == DialogResult.No)
+                if (MSG.MessageBoxShow(DEF.MSG.CONFIRM_DISP_CLEAR, Color.WhiteSmoke, MessageBoxButtons.YesNo) == DialogResult.No)
                 {
                     return;
                 }

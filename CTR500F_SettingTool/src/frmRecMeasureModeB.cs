@@ -80,7 +80,7 @@ namespace CTR500F_SettingTool
                     {
                         // The folder and file name chosen in FileSelect stay in memory even when
                         // the write fails, but the settings file is not saved.
-                        MSG.MessageBoxShow(112, System.Drawing.Color.WhiteSmoke, MessageBoxButtons.OK);
+                        MSG.MessageBoxShow(DEF.ERR.FILE_SAVE, System.Drawing.Color.WhiteSmoke, MessageBoxButtons.OK);
                     }
                 }
             }
@@ -131,7 +131,7 @@ namespace CTR500F_SettingTool
                 {
                     return;
                 }
-                if (MSG.MessageBoxShow(201, System.Drawing.Color.WhiteSmoke, MessageBoxButtons.YesNo) == DialogResult.No)
+                if (MSG.MessageBoxShow(DEF.MSG.CONFIRM_DISP_CLEAR, System.Drawing.Color.WhiteSmoke, MessageBoxButtons.YesNo) == DialogResult.No)
                 {
                     return;
                 }

@@ -142,7 +142,7 @@ namespace CTR500F_SettingTool
                     }
                     else
                     {
-                        MSG.MessageBoxShow(112, Color.WhiteSmoke, MessageBoxButtons.OK);
+                        MSG.MessageBoxShow(DEF.ERR.FILE_SAVE, Color.WhiteSmoke, MessageBoxButtons.OK);
                     }
                 }
             }
@@ -221,7 +221,7 @@ namespace CTR500F_SettingTool
             {
                 // There is nothing to clear, so no confirmation is asked.
                 if (dgvRecData.Rows.Count == 0) return;
-                if (MSG.MessageBoxShow(201, Color.WhiteSmoke, MessageBoxButtons.YesNo) == DialogResult.No) return;
+                if (MSG.MessageBoxShow(DEF.MSG.CONFIRM_DISP_CLEAR, Color.WhiteSmoke, MessageBoxButtons.YesNo) == DialogResult.No) return;
 
                 dgvRecData.Rows.Clear();
                 Clear_RecResult();

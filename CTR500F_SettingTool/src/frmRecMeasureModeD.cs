@@ -100,7 +100,7 @@ namespace CTR500F_SettingTool
                     }
                     else
                     {
-                        MSG.MessageBoxShow(112, Color.WhiteSmoke, MessageBoxButtons.OK);
+                        MSG.MessageBoxShow(DEF.ERR.FILE_SAVE, Color.WhiteSmoke, MessageBoxButtons.OK);
                     }
                 }
             }
@@ -124,9 +124,9 @@ namespace CTR500F_SettingTool
                 //    モードD受信開始コマンドを送信
                 if (SerialIF.PortOpen(ref comPort, AppData.Setting.stgPC.PortNo))
                 {
-                    // 110 is the message code passed for a failed exchange. Per the doc comment, 0
+                    // ERR.IF (110) is the message code passed for a failed exchange. Per the doc comment, 0
                     // would suppress the message.
-                    if (com_SendCommand("SC000010000300000", 110))
+                    if (com_SendCommand("SC000010000300000", DEF.ERR.IF))
                     {
                         // Receive mode, the button text and the cleared grid change only when the
                         // start command succeeds.
@@ -173,7 +173,7 @@ namespace CTR500F_SettingTool
                 {
                     // The mode flag and the port are left as they are. They change only when the
                     // device's '*' line comes back.
-                    com_SendCommand("SC000010000200000", 110);
+                    com_SendCommand("SC000010000200000", DEF.ERR.IF);
                 }
                 else
                 {
@@ -200,7 +200,7 @@ namespace CTR500F_SettingTool
                 // With an empty grid there is nothing to clear, so no confirmation is asked.
                 if (dgvRecData.Rows.Count == 0) return;
 
-                if (MSG.MessageBoxShow(201, Color.WhiteSmoke, MessageBoxButtons.YesNo) == DialogResult.No) return;
+                if (MSG.MessageBoxShow(DEF.MSG.CONFIRM_DISP_CLEAR, Color.WhiteSmoke, MessageBoxButtons.YesNo) == DialogResult.No) return;
 
                 Clear_RecResult();
             }

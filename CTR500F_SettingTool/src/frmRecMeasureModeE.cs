@@ -91,7 +91,7 @@ namespace CTR500F_SettingTool
 
                     // The confirmation (message 201) is shown only when some device has data. With
                     // no data the screen clears without asking.
-                    if(wkData && MSG.MessageBoxShow(201, Color.WhiteSmoke, MessageBoxButtons.YesNo) == DialogResult.No)
+                    if(wkData && MSG.MessageBoxShow(DEF.MSG.CONFIRM_DISP_CLEAR, Color.WhiteSmoke, MessageBoxButtons.YesNo) == DialogResult.No)
                     {
                         return;
                     }
@@ -158,7 +158,7 @@ namespace CTR500F_SettingTool
                         // FileSelect has already put the chosen folder and name into
                         // AppData.Setting. When the save fails they stay in memory, but the
                         // settings file is not written here.
-                        MSG.MessageBoxShow(112, Color.WhiteSmoke, MessageBoxButtons.OK);        // 112:保存に失敗しました。
+                        MSG.MessageBoxShow(DEF.ERR.FILE_SAVE, Color.WhiteSmoke, MessageBoxButtons.OK);        // 112:保存に失敗しました。
                     }
                 }
             }

@@ -87,7 +87,7 @@ namespace CTR500F_SettingTool
                 if (!PriveTroMain.XML.Save<t_Setting>(AppData.Setting, DEF.FILENAME.APP_FOLDER + @"\" + DEF.FILENAME.SETTING_FILENAME,
                    "CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS))
                 {
-                    MSG.MessageBoxShow(112, Color.WhiteSmoke, MessageBoxButtons.OK);
+                    MSG.MessageBoxShow(DEF.ERR.FILE_SAVE, Color.WhiteSmoke, MessageBoxButtons.OK);
                     return;
                 }
 

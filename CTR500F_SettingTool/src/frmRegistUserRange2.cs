@@ -63,7 +63,7 @@ namespace CTR500F_SettingTool
                 AppData.UserRange.Use_X2 = false;
 
                 //CTR500Fから、対象となる３点X/Y値を取得
-                if (Read_CTR500F(111) == false) {
+                if (Read_CTR500F(DEF.ERR.MEMORY) == false) {
                     Close();
                     return;
                 }
@@ -310,7 +310,7 @@ namespace CTR500F_SettingTool
                         GRAPH.DrawGraph(m_UserNo);
                         m_IsCalculated = true;
                     } else {
-                        MSG.MessageBoxShow(105, Color.WhiteSmoke, MessageBoxButtons.OK);
+                        MSG.MessageBoxShow(DEF.ERR.INP_5, Color.WhiteSmoke, MessageBoxButtons.OK);
                     }
                 }
                 DispJob_LeftSide();
@@ -342,7 +342,7 @@ namespace CTR500F_SettingTool
                 // "...03.xml". Load and btnCancel_Click read the same name.
                 PriveTroMain.XML.Save<t_UserRange>(AppData.UserRange, DEF.FILENAME.USERRANGE_FILENAME + m_UserNo.ToString("00") + ".xml", "CTR500F通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS);
                 // Sends this user's whole D3_User block to the device.
-                Write_CTR500F(111);
+                Write_CTR500F(DEF.ERR.MEMORY);
             } catch (Exception ex) {
                 PriveTroMain.Log.Write(true, "    ◆Error:" + Name + ":btnRegist_Click:" + ex.Message);
             }
@@ -354,7 +354,7 @@ namespace CTR500F_SettingTool
                 // Reloading the file and re-reading the device replace what was edited in this
                 // window with the last registered data before the window closes.
                 PriveTroMain.XML.Load<t_UserRange>(ref AppData.UserRange, (DEF.FILENAME.USERRANGE_FILENAME + m_UserNo.ToString("00") + ".xml"), PriveTroMain.XML.ENCODING_SHIFT_JIS);
-                Read_CTR500F(111);
+                Read_CTR500F(DEF.ERR.MEMORY);
                 Close();
             } catch (Exception ex) {
                 PriveTroMain.Log.Write(true, "    ◆Error:" + Name + ":btnCancel_Click:" + ex.Message);
@@ -748,7 +748,7 @@ namespace CTR500F_SettingTool
 
                 //EEPROMイメージを保存(保存できない場合は、メッセージ出す)
                 if (!PriveTroMain.XML.Save<t_CTR500F_Data>(AppData.CTR500F_Data, (DEF.FILENAME.APP_FOLDER + "\\" + DEF.FILENAME.CTR500F_EEPROM_FILENAME), "CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS)) {
-                    MSG.MessageBoxShow(112, Color.WhiteSmoke, MessageBoxButtons.OK);
+                    MSG.MessageBoxShow(DEF.ERR.FILE_SAVE, Color.WhiteSmoke, MessageBoxButtons.OK);
                 }
             } catch (Exception ex) {
                 PriveTroMain.Log.Write(true, "    ◆Error:" + Name + ":SetEEPROMImage:" + ex.Message);
@@ -770,11 +770,11 @@ namespace CTR500F_SettingTool
                     short X2 = (short)AppData.CTR500F_Data.D3_User[((m_UserNo - 1) * DEF.ADR.BL14_USER.ADR_SIZE) + DEF.ADR.BL14_USER.ADR5_X2];
                     short X3 = (short)AppData.CTR500F_Data.D3_User[((m_UserNo - 1) * DEF.ADR.BL14_USER.ADR_SIZE) + DEF.ADR.BL14_USER.ADR6_X3];
                     if (X1 > X2) {
-                        MSG.MessageBoxShow(101, Color.WhiteSmoke, MessageBoxButtons.OK);
+                        MSG.MessageBoxShow(DEF.ERR.INP_1, Color.WhiteSmoke, MessageBoxButtons.OK);
                         txtX2.Focus();
                         return false;
                     } else if (X2 > X3) {
-                        MSG.MessageBoxShow(102, Color.WhiteSmoke, MessageBoxButtons.OK);
+                        MSG.MessageBoxShow(DEF.ERR.INP_2, Color.WhiteSmoke, MessageBoxButtons.OK);
                         txtX2.Focus();
                         return false;
                     }
@@ -785,11 +785,11 @@ namespace CTR500F_SettingTool
                     short Y3 = (short)AppData.CTR500F_Data.D3_User[((m_UserNo - 1) * DEF.ADR.BL14_USER.ADR_SIZE) + DEF.ADR.BL14_USER.ADR3_Y3];
 
                     if (Y1 > Y2) {
-                        MSG.MessageBoxShow(103, Color.WhiteSmoke, MessageBoxButtons.OK);
+                        MSG.MessageBoxShow(DEF.ERR.INP_3, Color.WhiteSmoke, MessageBoxButtons.OK);
                         txtY2.Focus();
                         return false;
                     } else if (Y2 > Y3) {
-                        MSG.MessageBoxShow(104, Color.WhiteSmoke, MessageBoxButtons.OK);
+                        MSG.MessageBoxShow(DEF.ERR.INP_4, Color.WhiteSmoke, MessageBoxButtons.OK);
                         txtY2.Focus();
                         return false;
                     }

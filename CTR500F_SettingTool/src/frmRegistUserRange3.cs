@@ -218,13 +218,13 @@ namespace CTR500F_SettingTool
                 // X軸データの妥当性チェック
                 if (x1 > x2)
                 {
-                    MSG.MessageBoxShow(101, Color.WhiteSmoke, MessageBoxButtons.OK);
+                    MSG.MessageBoxShow(DEF.ERR.INP_1, Color.WhiteSmoke, MessageBoxButtons.OK);
                     txtX2.Focus();
                     return false;
                 }
                 else if (x2 > x3)
                 {
-                    MSG.MessageBoxShow(102, Color.WhiteSmoke, MessageBoxButtons.OK);
+                    MSG.MessageBoxShow(DEF.ERR.INP_2, Color.WhiteSmoke, MessageBoxButtons.OK);
                     txtX3.Focus();
                     return false;
                 }
@@ -235,13 +235,13 @@ namespace CTR500F_SettingTool
                 // Y軸データの妥当性チェック
                 if (y1 > y2)
                 {
-                    MSG.MessageBoxShow(103, Color.WhiteSmoke, MessageBoxButtons.OK);
+                    MSG.MessageBoxShow(DEF.ERR.INP_3, Color.WhiteSmoke, MessageBoxButtons.OK);
                     txtY2.Focus();
                     return false;
                 }
                 else if (y2 > y3)
                 {
-                    MSG.MessageBoxShow(104, Color.WhiteSmoke, MessageBoxButtons.OK);
+                    MSG.MessageBoxShow(DEF.ERR.INP_4, Color.WhiteSmoke, MessageBoxButtons.OK);
                     txtY3.Focus();
                     return false;
                 }
@@ -268,7 +268,7 @@ namespace CTR500F_SettingTool
                 //ファイルに保存(保存できない場合は、メッセージ出す)
                 if (!PriveTroMain.XML.Save<t_CTR500F_Data>(AppData.CTR500F_Data, DEF.FILENAME.APP_FOLDER + "\\" + DEF.FILENAME.CTR500F_EEPROM_FILENAME, "CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS))
                 {
-                    MSG.MessageBoxShow(112, Color.WhiteSmoke, MessageBoxButtons.OK);
+                    MSG.MessageBoxShow(DEF.ERR.FILE_SAVE, Color.WhiteSmoke, MessageBoxButtons.OK);
                 }
             }
             catch (Exception ex)
@@ -290,7 +290,7 @@ namespace CTR500F_SettingTool
                 SerialIF.AddQueueEEP(0, AppData.Setting.stgPC.Retry, "D3_User", m_UserNo,0,(Int16)DEF.ADR.BL14_USER.ADR_SIZE);
                 if (SerialIF.PortOpen(ref comPort, AppData.Setting.stgPC.PortNo))
                 {
-                    Result = SerialIF.CTR500F_IF(111, ref comPort);
+                    Result = SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref comPort);
                     // The port is closed after every exchange, so each read or write opens its own
                     // session.
                     SerialIF.PortClose(ref comPort);
@@ -319,7 +319,7 @@ namespace CTR500F_SettingTool
 
                 if (SerialIF.PortOpen(ref comPort, AppData.Setting.stgPC.PortNo))
                 {
-                    Result = SerialIF.CTR500F_IF(111, ref comPort);
+                    Result = SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref comPort);
                     SerialIF.PortClose(ref comPort);
                 }
 

@@ -214,7 +214,7 @@ namespace CTR500F_SettingTool
                                                                DEF.FILENAME.APP_FOLDER + "\\" + DEF.FILENAME.CTR500F_EEPROM_FILENAME,
                                                                "CTR500F 通信ソフト", PriveTro.PriveTroMain.XML.ENCODING_SHIFT_JIS))
                 {
-                    MSG.MessageBoxShow(112, System.Drawing.Color.WhiteSmoke, MessageBoxButtons.OK);
+                    MSG.MessageBoxShow(DEF.ERR.FILE_SAVE, System.Drawing.Color.WhiteSmoke, MessageBoxButtons.OK);
                 }
 
             }

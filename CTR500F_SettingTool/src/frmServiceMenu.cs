@@ -127,7 +127,7 @@ namespace CTR500F_SettingTool
                         SerialIF.AddQueueEEP(0, AppData.Setting.stgPC.Retry, "D3_User", no, 0, (short)DEF.ADR.BL14_USER.ADR_SIZE);
                     }
 
-                    result = SerialIF.CTR500F_IF(111, ref comPort);
+                    result = SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref comPort);
                     SerialIF.PortClose(ref comPort);
                 }
 

@@ -188,7 +188,7 @@ namespace CTR500F_SettingTool
                 // screen open.
                 if (bolChanged_NotWrite || bolChanged_NotSave)
                 {
-                    if (MSG.MessageBoxShow(200, Color.WhiteSmoke, MessageBoxButtons.YesNo) == DialogResult.No)
+                    if (MSG.MessageBoxShow(DEF.MSG.CONFIRM_NOT_SAVE, Color.WhiteSmoke, MessageBoxButtons.YesNo) == DialogResult.No)
                     {
                         return;
                     }
@@ -459,7 +459,7 @@ namespace CTR500F_SettingTool
                 // set.
                 if (SerialIF.PortOpen(ref comPort, AppData.Setting.stgPC.PortNo))
                 {
-                    result = SerialIF.CTR500F_IF(111, ref comPort);
+                    result = SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref comPort);
                     SerialIF.PortClose(ref comPort);
                 }
 

@@ -72,7 +72,7 @@ namespace CTR500F_SettingTool
 
                 // Only read (0) and write (1) are queued here; text commands go through
                 // AddQueueCMD.
-                if (P_Kubun_RW != 0 && P_Kubun_RW != 1)
+                if (P_Kubun_RW != DEF.SerialIF.Mode.READ && P_Kubun_RW != DEF.SerialIF.Mode.WRITE)
                 {
                     m_message = MSG_PARAMETER_ERROR;
                     return false;
@@ -218,14 +218,14 @@ namespace CTR500F_SettingTool
                 }
 
 
-                if (InfoIF.Kubun_RW == 0 || InfoIF.Kubun_RW == 1)
+                if (InfoIF.Kubun_RW == DEF.SerialIF.Mode.READ || InfoIF.Kubun_RW == DEF.SerialIF.Mode.WRITE)
                 {
 
                     PriveTroMain.Log.Write(true, "    CTR500F EEP:R/W=" + InfoIF.Kubun_RW.ToString("0") + ",Retry=" + InfoIF.Retry.ToString("0") +
                                                 ",BlockName=" + InfoIF.BlockName + ",BlockNo=" + InfoIF.BlockNo.ToString("0") +
                                                 ",Adr=" + InfoIF.StartAdr.ToString("X") + ",Size=" + InfoIF.Size.ToString("X"));
                     //PCから渡されたアドレス情報より、送信コマンド作成
-                    if (InfoIF.Kubun_RW == 0)           //Read:0
+                    if (InfoIF.Kubun_RW == DEF.SerialIF.Mode.READ)           //Read:0
                     {   //Read
                         if (ReadEEP() == false)
                         {

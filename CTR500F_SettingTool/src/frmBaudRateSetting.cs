@@ -262,9 +262,9 @@ namespace CTR500F_SettingTool
             {
                 bool ret = false;
                 // Queues the D1_Common range from 0 to ADR_SIZE. The call matches Write_CTR500F
-                // except for the first argument (0 here, 1 there). The port is opened for this one
+                // except for the first argument (READ here, WRITE there). The port is opened for this one
                 // exchange only.
-                SerialIF.AddQueueEEP(0, AppData.Setting.stgPC.Retry, "D1_Common", 1, 0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
+                SerialIF.AddQueueEEP(DEF.SerialIF.Mode.READ, AppData.Setting.stgPC.Retry, "D1_Common", 1, 0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
                 if (SerialIF.PortOpen(ref comPort, AppData.Setting.stgPC.PortNo))
                 {
                     ret = SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref comPort);
@@ -288,7 +288,7 @@ namespace CTR500F_SettingTool
                 bool ret = false;
                 // Sends the same range that was read at load, so the other entries go back as
                 // read, along with the edited speed code.
-                SerialIF.AddQueueEEP(1, AppData.Setting.stgPC.Retry, "D1_Common", 1, 0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
+                SerialIF.AddQueueEEP(DEF.SerialIF.Mode.WRITE, AppData.Setting.stgPC.Retry, "D1_Common", 1, 0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
                 if (SerialIF.PortOpen(ref comPort, AppData.Setting.stgPC.PortNo))
                 {
                     ret = SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref comPort);

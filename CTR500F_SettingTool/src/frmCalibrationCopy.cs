@@ -421,7 +421,7 @@ namespace CTR500F_SettingTool
                     // If the port does not open, nothing is queued and false is returned.
                     for (BlockNo = 1; BlockNo <= DEF.ADR.BL14_USER.ADR_MAX; BlockNo++)
                     {
-                        SerialIF.AddQueueEEP((int)DEF.SerialIF.Mode.READ, AppData.Setting.stgPC.Retry, "D3_User", BlockNo, (short)DEF.ADR.BL14_USER.ADR7_COPY_INFO, 1);
+                        SerialIF.AddQueueEEP(DEF.SerialIF.Mode.READ, AppData.Setting.stgPC.Retry, "D3_User", BlockNo, (short)DEF.ADR.BL14_USER.ADR7_COPY_INFO, 1);
                     }
                     result = SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref comPort);
                     SerialIF.PortClose(ref comPort);
@@ -448,7 +448,7 @@ namespace CTR500F_SettingTool
                 bool result = false;
                 // The block number is the 1-based slot m_CopyTo, matching the block numbers that
                 // Read_CTR500F uses.
-                SerialIF.AddQueueEEP((int)DEF.SerialIF.Mode.WRITE, AppData.Setting.stgPC.Retry, "D3_User", this.m_CopyTo, (short)DEF.ADR.BL14_USER.ADR7_COPY_INFO, 1);
+                SerialIF.AddQueueEEP(DEF.SerialIF.Mode.WRITE, AppData.Setting.stgPC.Retry, "D3_User", this.m_CopyTo, (short)DEF.ADR.BL14_USER.ADR7_COPY_INFO, 1);
                 if (SerialIF.PortOpen(ref comPort, AppData.Setting.stgPC.PortNo))
                 {
                     result = SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref comPort);

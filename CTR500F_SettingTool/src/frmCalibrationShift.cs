@@ -500,7 +500,7 @@ namespace CTR500F_SettingTool
 				{
                         // One request is queued per grain block, for one element at the shift
                         // offset. The whole queue goes out in the single CTR500F_IF call below.
-                        SerialIF.AddQueueEEP(0, AppData.Setting.stgPC.Retry, "D2_Grain",
+                        SerialIF.AddQueueEEP(DEF.SerialIF.Mode.READ, AppData.Setting.stgPC.Retry, "D2_Grain",
                         BlockNo, (short)DEF.ADR.BL01_GRAIN.ADR8_SHIFT, 1);	// 穀物の補正
                 }
 
@@ -508,7 +508,7 @@ namespace CTR500F_SettingTool
 				for (short no = 1; no <= DEF.ADR.BL14_USER.ADR_MAX; no++)
 				{
 				    // User blocks are queued the same way, after all grain blocks.
-				    SerialIF.AddQueueEEP(0, AppData.Setting.stgPC.Retry, "D3_User", no,
+				    SerialIF.AddQueueEEP(DEF.SerialIF.Mode.READ, AppData.Setting.stgPC.Retry, "D3_User", no,
 						(short)DEF.ADR.BL14_USER.ADR8_SHIFT, 1); // ブロック14
 				}
 
@@ -543,14 +543,14 @@ namespace CTR500F_SettingTool
                 for (short BlockNo = 1; BlockNo <= DEF.ADR.BL01_GRAIN.ADR_MAX; BlockNo++)
                 {
                     // This mirrors Read_CTR500F block for block; only the first argument differs.
-                    SerialIF.AddQueueEEP(1, AppData.Setting.stgPC.Retry, "D2_Grain",
+                    SerialIF.AddQueueEEP(DEF.SerialIF.Mode.WRITE, AppData.Setting.stgPC.Retry, "D2_Grain",
                     BlockNo, (short)DEF.ADR.BL01_GRAIN.ADR8_SHIFT, 1);	// 穀物の補正
                 }
 
 				// USERデータの書き込み
 				for (short no = 1; no <= DEF.ADR.BL14_USER.ADR_MAX; no++)
 				{
-				    SerialIF.AddQueueEEP(1, AppData.Setting.stgPC.Retry, "D3_User", no
+				    SerialIF.AddQueueEEP(DEF.SerialIF.Mode.WRITE, AppData.Setting.stgPC.Retry, "D3_User", no
 						, (short)DEF.ADR.BL14_USER.ADR8_SHIFT, 1); // ブロック14
 				}
 

@@ -235,8 +235,8 @@ namespace CTR500F_SettingTool
             try
             {
                 // Queues the whole common block into D1_Common. Write_CTR500F queues the same
-                // block with 1 instead of 0 as the first argument.
-                SerialIF.AddQueueEEP(0, AppData.Setting.stgPC.Retry, "D1_Common", 1, 0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
+                // block with WRITE instead of READ as the first argument.
+                SerialIF.AddQueueEEP(DEF.SerialIF.Mode.READ, AppData.Setting.stgPC.Retry, "D1_Common", 1, 0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
 
                 if (SerialIF.PortOpen(ref this.comPort, AppData.Setting.stgPC.PortNo) == true)
                 {
@@ -260,7 +260,7 @@ namespace CTR500F_SettingTool
             bool Write_CTR500F_RESULT = false;
             try
             {
-                SerialIF.AddQueueEEP(1, AppData.Setting.stgPC.Retry, "D1_Common", 1, 0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
+                SerialIF.AddQueueEEP(DEF.SerialIF.Mode.WRITE, AppData.Setting.stgPC.Retry, "D1_Common", 1, 0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
 
                 if (SerialIF.PortOpen(ref this.comPort, AppData.Setting.stgPC.PortNo) == true)
                 {

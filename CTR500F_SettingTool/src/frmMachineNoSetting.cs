@@ -216,9 +216,9 @@ namespace CTR500F_SettingTool
             try
             {
                 bool ret = false;
-                // The first argument is 0 here and 1 in Write_CTR500F, over the same D1_Common
+                // The first argument is READ here and WRITE in Write_CTR500F, over the same D1_Common
                 // range. The port is open only for this exchange.
-                SerialIF.AddQueueEEP(0, AppData.Setting.stgPC.Retry, "D1_Common", 1, 0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
+                SerialIF.AddQueueEEP(DEF.SerialIF.Mode.READ, AppData.Setting.stgPC.Retry, "D1_Common", 1, 0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
                 if (SerialIF.PortOpen(ref comPort , AppData.Setting.stgPC.PortNo))
                 {
                     ret = SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref comPort);
@@ -242,7 +242,7 @@ namespace CTR500F_SettingTool
                 bool ret = false;
                 // Writes back the whole range read at load, so only the machine number entry
                 // changes.
-                SerialIF.AddQueueEEP(1, AppData.Setting.stgPC.Retry, "D1_Common", 1, 0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
+                SerialIF.AddQueueEEP(DEF.SerialIF.Mode.WRITE, AppData.Setting.stgPC.Retry, "D1_Common", 1, 0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
                 if (SerialIF.PortOpen(ref comPort , AppData.Setting.stgPC.PortNo))
                 {
                     ret = SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref comPort);

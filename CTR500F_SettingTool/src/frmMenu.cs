@@ -167,7 +167,7 @@ namespace CTR500F_SettingTool
 			try
 			{
 				//共通ブロックの読み込みをキューに登録
-				SerialIF.AddQueueEEP(0, AppData.Setting.stgPC.Retry, "D1_Common",
+				SerialIF.AddQueueEEP(DEF.SerialIF.Mode.READ, AppData.Setting.stgPC.Retry, "D1_Common",
 									1,
 									0,
 									(short)DEF.ADR.BL00_COMMON.ADR_SIZE);
@@ -377,9 +377,9 @@ namespace CTR500F_SettingTool
 		{
 			clsSerialIF SerialIF = new clsSerialIF();
 
-			SerialIF.AddQueueEEP(0, AppData.Setting.stgPC.Retry, "D2_Grain", 1, 0, 3);
-			SerialIF.AddQueueEEP(0, AppData.Setting.stgPC.Retry, "D2_Grain", 2, 0, 3);
-			SerialIF.AddQueueEEP(0, AppData.Setting.stgPC.Retry, "D2_Grain", 3, 0, 3);
+			SerialIF.AddQueueEEP(DEF.SerialIF.Mode.READ, AppData.Setting.stgPC.Retry, "D2_Grain", 1, 0, 3);
+			SerialIF.AddQueueEEP(DEF.SerialIF.Mode.READ, AppData.Setting.stgPC.Retry, "D2_Grain", 2, 0, 3);
+			SerialIF.AddQueueEEP(DEF.SerialIF.Mode.READ, AppData.Setting.stgPC.Retry, "D2_Grain", 3, 0, 3);
 
 			SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref comPort);
 		}

@@ -886,7 +886,7 @@ namespace CTR500F_SettingTool
             try {
                 bool bRet = false;
                 //キューの作成
-                SerialIF.AddQueueEEP(0, AppData.Setting.stgPC.Retry, "D3_User", m_UserNo, 0, (short)DEF.ADR.BL14_USER.ADR_SIZE);
+                SerialIF.AddQueueEEP(DEF.SerialIF.Mode.READ, AppData.Setting.stgPC.Retry, "D3_User", m_UserNo, 0, (short)DEF.ADR.BL14_USER.ADR_SIZE);
 
                 //シリアルポート準備、IF及びシリアルポートClose
                 if (SerialIF.PortOpen(ref comPort, AppData.Setting.stgPC.PortNo)) {
@@ -907,7 +907,7 @@ namespace CTR500F_SettingTool
                 bool bRet = false;  //返却用
 
                 //キューの作成(途中で中断した場合は、アイドリング状態に戻す)
-                SerialIF.AddQueueEEP(1, AppData.Setting.stgPC.Retry, "D3_User", m_UserNo, 0, (short)DEF.ADR.BL14_USER.ADR_SIZE);
+                SerialIF.AddQueueEEP(DEF.SerialIF.Mode.WRITE, AppData.Setting.stgPC.Retry, "D3_User", m_UserNo, 0, (short)DEF.ADR.BL14_USER.ADR_SIZE);
 
                 //シリアルポート準備、IF及びシリアルポートClose
                 if (SerialIF.PortOpen(ref comPort, AppData.Setting.stgPC.PortNo)) {

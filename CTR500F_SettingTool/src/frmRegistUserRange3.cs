@@ -287,7 +287,7 @@ namespace CTR500F_SettingTool
                 Boolean Result = false;
 
                 //ユーザーデータEEPを読み出し
-                SerialIF.AddQueueEEP(0, AppData.Setting.stgPC.Retry, "D3_User", m_UserNo,0,(Int16)DEF.ADR.BL14_USER.ADR_SIZE);
+                SerialIF.AddQueueEEP(DEF.SerialIF.Mode.READ, AppData.Setting.stgPC.Retry, "D3_User", m_UserNo,0,(Int16)DEF.ADR.BL14_USER.ADR_SIZE);
                 if (SerialIF.PortOpen(ref comPort, AppData.Setting.stgPC.PortNo))
                 {
                     Result = SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref comPort);
@@ -315,7 +315,7 @@ namespace CTR500F_SettingTool
                 Boolean Result = false;
 
                 //ユーザーデータEEPを書き込み
-                SerialIF.AddQueueEEP(1, AppData.Setting.stgPC.Retry, "D3_User", m_UserNo, 0, (Int16)DEF.ADR.BL14_USER.ADR_SIZE);
+                SerialIF.AddQueueEEP(DEF.SerialIF.Mode.WRITE, AppData.Setting.stgPC.Retry, "D3_User", m_UserNo, 0, (Int16)DEF.ADR.BL14_USER.ADR_SIZE);
 
                 if (SerialIF.PortOpen(ref comPort, AppData.Setting.stgPC.PortNo))
                 {

@@ -438,21 +438,21 @@ namespace CTR500F_SettingTool
                 bool result = false;
 
                 // 共通
-                SerialIF.AddQueueEEP(1, AppData.Setting.stgPC.Retry, "D1_Common", 1, 0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
+                SerialIF.AddQueueEEP(DEF.SerialIF.Mode.WRITE, AppData.Setting.stgPC.Retry, "D1_Common", 1, 0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
 
                 // 共通2
-                SerialIF.AddQueueEEP(1, AppData.Setting.stgPC.Retry, "D4_Common2", 1, 0, (short)DEF.ADR.BL21_COMMON2.ADR_SIZE);
+                SerialIF.AddQueueEEP(DEF.SerialIF.Mode.WRITE, AppData.Setting.stgPC.Retry, "D4_Common2", 1, 0, (short)DEF.ADR.BL21_COMMON2.ADR_SIZE);
 
                 // 穀粒
                 for (short no = 1; no <= DEF.ADR.BL01_GRAIN.ADR_MAX; no++)
                 {
-                    SerialIF.AddQueueEEP(1, AppData.Setting.stgPC.Retry, "D2_Grain", no, 0, (short)DEF.ADR.BL01_GRAIN.ADR_SIZE);
+                    SerialIF.AddQueueEEP(DEF.SerialIF.Mode.WRITE, AppData.Setting.stgPC.Retry, "D2_Grain", no, 0, (short)DEF.ADR.BL01_GRAIN.ADR_SIZE);
                 }
 
                 // ﾕｰｻﾞ精白米
                 for (short no = 1; no <= DEF.ADR.BL14_USER.ADR_MAX; no++)
                 {
-                    SerialIF.AddQueueEEP(1, AppData.Setting.stgPC.Retry, "D3_User", no, 0, (short)DEF.ADR.BL14_USER.ADR_SIZE);
+                    SerialIF.AddQueueEEP(DEF.SerialIF.Mode.WRITE, AppData.Setting.stgPC.Retry, "D3_User", no, 0, (short)DEF.ADR.BL14_USER.ADR_SIZE);
                 }
 
                 // If the port does not open, this returns false and the not-written flag stays

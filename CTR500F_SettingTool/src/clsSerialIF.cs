@@ -360,7 +360,7 @@ namespace CTR500F_SettingTool
             {
 
                 //送信バッファクリア
-                for (SndPos = 0; SndPos < 256; SndPos++)
+                for (SndPos = 0; SndPos < DEF.COM.BUFFER_SIZE; SndPos++)
                 {
                     m_SndBuf[SndPos] = 0;
                 }
@@ -577,7 +577,7 @@ namespace CTR500F_SettingTool
             try
             {
                 //送信バッファクリア
-                for ( int i = 0; i < 256; i++)
+                for ( int i = 0; i < DEF.COM.BUFFER_SIZE; i++)
                 {
                     m_SndBuf[i] = 0;
                 }
@@ -684,7 +684,7 @@ namespace CTR500F_SettingTool
             try
             {
                 //送信バッファクリア
-                for (int i = 0; i < 256; i++)
+                for (int i = 0; i < DEF.COM.BUFFER_SIZE; i++)
                 {
                     m_SndBuf[i] = 0;
                 }
@@ -829,7 +829,7 @@ namespace CTR500F_SettingTool
             // XORs from P_StartPos up to the first zero byte. This depends on the send buffer
             // being zeroed before each frame is built, and on the frame itself containing no 0x00.
             // For example, bytes 0x02,0x31,0x03 give 0x30.
-            for (short i = P_StartPos; i < 256; i++)
+            for (short i = P_StartPos; i < DEF.COM.BUFFER_SIZE; i++)
             {
                 if (P_Buf[i] == 0)
                 {
@@ -1005,13 +1005,13 @@ namespace CTR500F_SettingTool
                         m_Port.DataBits = (int)AppData.Setting.stgPC.DataLength;
                         switch (AppData.Setting.stgPC.Parity)
                         {
-                            case "NONE":
+                            case DEF.COM.SETTING.PARITY.OPT_NONE:
                                 m_Port.Parity = Parity.None;
                                 break;
-                            case "EVEN":
+                            case DEF.COM.SETTING.PARITY.OPT_EVEN:
                                 m_Port.Parity = Parity.Even;
                                 break;
-                            case "ODD":
+                            case DEF.COM.SETTING.PARITY.OPT_ODD:
                                 m_Port.Parity = Parity.Odd;
                                 break;
                             // An unrecognized parity string falls back to no parity.
@@ -1020,7 +1020,7 @@ namespace CTR500F_SettingTool
                                 break;
                         }
                         // Any StopBit value other than 1 selects two stop bits.
-                        if (AppData.Setting.stgPC.StopBit ==1)
+                        if (AppData.Setting.stgPC.StopBit == DEF.COM.SETTING.STOPBIT.OPT_1BIT)
                         {
                             m_Port.StopBits = StopBits.One;
                         }

@@ -383,7 +383,7 @@ namespace CTR500F_SettingTool
             // Method 0 shares one RS-232C port across all machines. Any other value picks a
             // per-machine USB port indexed by machine number, so USB must have an entry at that
             // index.
-            if (Setting.ModeE_Com.Method == 0)
+            if (Setting.ModeE_Com.Method == DEF.MODE_E_COM.RS232C)
             {
                 m_PortNo = (Int16)Setting.ModeE_Com.RS232C_COM;
             }
@@ -552,7 +552,7 @@ namespace CTR500F_SettingTool
             try
             {
                 //戻り値無しで送信
-                string cmd = ((char)0x06).ToString();
+                string cmd = ((char)DEF.COM.STATUS_ACK).ToString();
                 com_SendCommand(cmd, DEF.ERR.IF,false,false, false);
             }
             catch (Exception ex)

@@ -12,14 +12,14 @@ namespace CTR500F_SettingTool
         //パラメータ
         //---------------------------
         //クラス
-        readonly short[] m_BaudRate = new short[] { 1200, 2400, 4800, 9600 };//通信速度
+        readonly short[] m_BaudRate = new short[] { DEF.COM.SETTING.BAUDRATE.OPT_1200, DEF.COM.SETTING.BAUDRATE.OPT_2400, DEF.COM.SETTING.BAUDRATE.OPT_4800, DEF.COM.SETTING.BAUDRATE.OPT_9600 };//通信速度
         clsSerialIF SerialIF = new clsSerialIF();
         /// <summary>
         /// Set by CheckJob to the chosen speed in bps. btnOK copies it to the PC settings only
         /// after the device write succeeds. The starting 2400 matches the default branch of
         /// Disp_Job.
         /// </summary>
-        short m_ChangedBaudRate = 2400;
+        short m_ChangedBaudRate = DEF.COM.SETTING.BAUDRATE.OPT_2400;
 
         public frmBaudRateSetting()
         {
@@ -228,22 +228,22 @@ namespace CTR500F_SettingTool
                 if (radBaudrate_1200.Checked)
                 {
                     BaudRate = 0;
-                    m_ChangedBaudRate = 1200;
+                    m_ChangedBaudRate = DEF.COM.SETTING.BAUDRATE.OPT_1200;
                 }
                 else if (radBaudrate_2400.Checked)
                 {
                     BaudRate = 1;
-                    m_ChangedBaudRate = 2400;
+                    m_ChangedBaudRate = DEF.COM.SETTING.BAUDRATE.OPT_2400;
                 }
                 else if (radBaudrate_4800.Checked)
                 {
                     BaudRate = 2;
-                    m_ChangedBaudRate = 4800;
+                    m_ChangedBaudRate = DEF.COM.SETTING.BAUDRATE.OPT_4800;
                 }
                 else 
                 {
                     BaudRate = 3;
-                    m_ChangedBaudRate = 9600;
+                    m_ChangedBaudRate = DEF.COM.SETTING.BAUDRATE.OPT_9600;
                 }
                 //データ登録
                 AppData.CTR500F_Data.D1_Common[(int)DEF.ADR.BL00_COMMON.ADR8_BAUDRATE] = (UInt16)BaudRate;

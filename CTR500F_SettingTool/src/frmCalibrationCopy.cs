@@ -381,7 +381,7 @@ namespace CTR500F_SettingTool
                     // A stored value from 0 to 19 shows the caption and font of the matching
                     // radKind_ button, so the result reads the same as the source choice. Any
                     // other value blanks the label.
-                    if (IndexNo >= 0 && IndexNo <= 19)
+                    if (IndexNo >= 0 && IndexNo <= COPY_FROM_MAX)
                     {
                         RadioButton radiobtn = (RadioButton)PriveTro.PriveTroMain.WINDOWS.FindControl(this, ("radKind_" + IndexNo.ToString("00")));
                         msg.Text = radiobtn.Text;

@@ -150,15 +150,15 @@ namespace CTR500F_SettingTool
                 // A value outside 0 to 4 matches neither switch and leaves every button as it was.
                 switch (P_Setting)
                 {
-                    case 0: { radMeasure_Mode_A.Checked = true; } break;
-                    case 1: { radMeasure_Mode_B.Checked = true; } break;
-                    case 2: { radMeasure_Mode_C.Checked = true; } break;
+                    case DEF.MODE.MODE_IF.OPT_MODE_A: { radMeasure_Mode_A.Checked = true; } break;
+                    case DEF.MODE.MODE_IF.OPT_MODE_B: { radMeasure_Mode_B.Checked = true; } break;
+                    case DEF.MODE.MODE_IF.OPT_MODE_C: { radMeasure_Mode_C.Checked = true; } break;
                 }
 
                 switch (P_Setting)
                 {
-                    case 3: { radRemote_Mode_D.Checked = true; } break;
-                    case 4: { radRemote_Mode_E.Checked = true; } break;
+                    case DEF.MODE.MODE_IF.OPT_MODE_D: { radRemote_Mode_D.Checked = true; } break;
+                    case DEF.MODE.MODE_IF.OPT_MODE_E: { radRemote_Mode_E.Checked = true; } break;
                 }
             }
             catch (Exception ex)
@@ -171,12 +171,12 @@ namespace CTR500F_SettingTool
         {
             switch (P_Measure)
             {
-                case 0: { radMeasure_Mode_A.Focus(); } break;
-                case 1: { radMeasure_Mode_B.Focus(); } break;
-                case 2: { radMeasure_Mode_C.Focus(); } break;
+                case DEF.MODE.MODE_IF.OPT_MODE_A: { radMeasure_Mode_A.Focus(); } break;
+                case DEF.MODE.MODE_IF.OPT_MODE_B: { radMeasure_Mode_B.Focus(); } break;
+                case DEF.MODE.MODE_IF.OPT_MODE_C: { radMeasure_Mode_C.Focus(); } break;
 
-                case 3: { radRemote_Mode_D.Focus(); } break;
-                case 4: { radRemote_Mode_E.Focus(); } break;
+                case DEF.MODE.MODE_IF.OPT_MODE_D: { radRemote_Mode_D.Focus(); } break;
+                case DEF.MODE.MODE_IF.OPT_MODE_E: { radRemote_Mode_E.Focus(); } break;
 
                 // Any mode outside 0 to 4 falls back to focusing mode A.
                 default: { radMeasure_Mode_A.Focus(); } break;
@@ -185,7 +185,7 @@ namespace CTR500F_SettingTool
 
         private bool CheckJob()
         {
-            UInt16 NowMode;
+            short NowMode;
 
             //特に入力チェックなし
             bool CheckJob_RESULT = true;
@@ -194,31 +194,31 @@ namespace CTR500F_SettingTool
             {
                 if (radMeasure_Mode_A.Checked == true)
                 {
-                    NowMode = 0;
+                    NowMode = DEF.MODE.MODE_IF.OPT_MODE_A;
                 }
                 else if (radMeasure_Mode_B.Checked == true)
                 {
-                    NowMode = 1;
+                    NowMode = DEF.MODE.MODE_IF.OPT_MODE_B;
                 }
                 else if (radMeasure_Mode_C.Checked == true)
                 {
-                    NowMode = 2;
+                    NowMode = DEF.MODE.MODE_IF.OPT_MODE_C;
                 }
                 else if (radRemote_Mode_D.Checked == true)
                 {
-                    NowMode = 3;
+                    NowMode = DEF.MODE.MODE_IF.OPT_MODE_D;
                 }
                 else
                 {
                     // Reached whenever none of A to D is checked, including when no button is
                     // checked, so NowMode is always 0 to 4.
-                    NowMode = 4;
+                    NowMode = DEF.MODE.MODE_IF.OPT_MODE_E;
                 }
 
                 // Both the meter buffer and the PC setting change here, before Write_CTR500F runs.
                 // The settings file is saved only later, after a successful write.
                 AppData.CTR500F_Data.D1_Common[(int)DEF.ADR.BL00_COMMON.ADR7_IF_MODE] = (UInt16)NowMode;
-                AppData.Setting.stgPC.NowMode = (short)NowMode;
+                AppData.Setting.stgPC.NowMode = NowMode;
             }
             catch (Exception ex)
             {
@@ -295,9 +295,9 @@ namespace CTR500F_SettingTool
                 // A parity string other than NONE, EVEN or ODD is left out of the log line.
                 switch (AppData.Setting.stgPC.Parity)
                 {
-                    case "NONE": Message += "Parity=None , "; break;
-                    case "EVEN": Message += "Parity=Even , "; break;
-                    case "ODD": Message += "Parity=Odd , "; break;
+                    case DEF.COM.SETTING.PARITY.OPT_NONE: Message += "Parity=None , "; break;
+                    case DEF.COM.SETTING.PARITY.OPT_EVEN: Message += "Parity=Even , "; break;
+                    case DEF.COM.SETTING.PARITY.OPT_ODD: Message += "Parity=Odd , "; break;
                 }
                 Message += "StopBit=" + AppData.Setting.stgPC.StopBit.ToString() + " , ";
                 Message += "PortNo=" + AppData.Setting.stgPC.PortNo.ToString();
@@ -320,26 +320,26 @@ namespace CTR500F_SettingTool
                 // parity and 1 stop bit, and mode 4 uses 8 bits, even parity and 2 stop bits. Baud
                 // rate and port number are left as they are. Any other value keeps the old
                 // framing, but the file is still saved.
-                switch (AppData.CTR500F_Data.D1_Common[(int)DEF.ADR.BL00_COMMON.ADR7_IF_MODE])
+                switch ((short)AppData.CTR500F_Data.D1_Common[(int)DEF.ADR.BL00_COMMON.ADR7_IF_MODE])
                 {
-                    case 0:
-                    case 1:
-                    case 2:
-                        AppData.Setting.stgPC.DataLength = 8;
-                        AppData.Setting.stgPC.Parity = "NONE";
-                        AppData.Setting.stgPC.StopBit = 1;
+                    case DEF.MODE.MODE_IF.OPT_MODE_A:
+                    case DEF.MODE.MODE_IF.OPT_MODE_B:
+                    case DEF.MODE.MODE_IF.OPT_MODE_C:
+                        AppData.Setting.stgPC.DataLength = DEF.COM.SETTING.DATA_LENGTH.OPT_8BIT;
+                        AppData.Setting.stgPC.Parity = DEF.COM.SETTING.PARITY.OPT_NONE;
+                        AppData.Setting.stgPC.StopBit = DEF.COM.SETTING.STOPBIT.OPT_1BIT;
                         break;
 
-                    case 3:
-                        AppData.Setting.stgPC.DataLength = 7;
-                        AppData.Setting.stgPC.Parity = "EVEN";
-                        AppData.Setting.stgPC.StopBit = 1;
+                    case DEF.MODE.MODE_IF.OPT_MODE_D:
+                        AppData.Setting.stgPC.DataLength = DEF.COM.SETTING.DATA_LENGTH.OPT_7BIT;
+                        AppData.Setting.stgPC.Parity = DEF.COM.SETTING.PARITY.OPT_EVEN;
+                        AppData.Setting.stgPC.StopBit = DEF.COM.SETTING.STOPBIT.OPT_1BIT;
                         break;
 
-                    case 4:
-                        AppData.Setting.stgPC.DataLength = 8;
-                        AppData.Setting.stgPC.Parity = "EVEN";
-                        AppData.Setting.stgPC.StopBit = 2;
+                    case DEF.MODE.MODE_IF.OPT_MODE_E:
+                        AppData.Setting.stgPC.DataLength = DEF.COM.SETTING.DATA_LENGTH.OPT_8BIT;
+                        AppData.Setting.stgPC.Parity = DEF.COM.SETTING.PARITY.OPT_EVEN;
+                        AppData.Setting.stgPC.StopBit = DEF.COM.SETTING.STOPBIT.OPT_2BIT;
                         break;
                 }
 

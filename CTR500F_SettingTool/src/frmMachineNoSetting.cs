@@ -45,7 +45,7 @@ namespace CTR500F_SettingTool
                     return;
                 }
                 //機器番号表示
-                Init_cmbMachineNo(9);
+                Init_cmbMachineNo(DEF.MACHINE_NO.MAX);
                 //画面初期表示
                 Disp_Job((short)AppData.CTR500F_Data.D1_Common[(int)DEF.ADR.BL00_COMMON.ADR9_MACHINE_NO]);
             }

@@ -189,27 +189,27 @@ namespace CTR500F_SettingTool
 						// For example, 0x0102 masks to 2 and opens the C form.
 						switch (retMode)
 						{
-							case 0:						//Aレンジ
+							case DEF.MODE.MODE_IF.OPT_MODE_A:						//Aレンジ
 								frmRecMeasureModeA frmTmpA = new frmRecMeasureModeA();
 								frmTmpA.ShowDialog();
 								frmTmpA.Dispose();
 								break;
-							case 1:						//Bレンジ
+							case DEF.MODE.MODE_IF.OPT_MODE_B:						//Bレンジ
 								frmRecMeasureModeB frmTmpB = new frmRecMeasureModeB();
 								frmTmpB.ShowDialog();
 								frmTmpB.Dispose();
 								break;
-							case 2:						//Cレンジ
+							case DEF.MODE.MODE_IF.OPT_MODE_C:						//Cレンジ
 								frmRecMeasureModeC frmTmpC = new frmRecMeasureModeC();
 								frmTmpC.ShowDialog();
 								frmTmpC.Dispose();
 								break;
-							case 3:						//Dレンジ
+							case DEF.MODE.MODE_IF.OPT_MODE_D:						//Dレンジ
 								frmRecMeasureModeD frmTmpD = new frmRecMeasureModeD();
 								frmTmpD.ShowDialog();
 								frmTmpD.Dispose();
 								break;
-							case 4:						//Eレンジ
+							case DEF.MODE.MODE_IF.OPT_MODE_E:						//Eレンジ
 								frmRecMeasureModeE frmTmpE = new frmRecMeasureModeE();
 								frmTmpE.ShowDialog();
 								frmTmpE.Dispose();

@@ -194,16 +194,16 @@ namespace CTR500F_SettingTool
                 // button.
                 switch (P_Setting.BaudRate)
                 {
-                    case 1200:
+                    case DEF.COM.SETTING.BAUDRATE.OPT_1200:
                         this.radBaudrate_1200.Checked = true;
                         break;
-                    case 2400:
+                    case DEF.COM.SETTING.BAUDRATE.OPT_2400:
                         this.radBaudrate_2400.Checked = true;
                         break;
-                    case 4800:
+                    case DEF.COM.SETTING.BAUDRATE.OPT_4800:
                         this.radBaudrate_4800.Checked = true;
                         break;
-                    case 9600:
+                    case DEF.COM.SETTING.BAUDRATE.OPT_9600:
                         this.radBaudrate_9600.Checked = true;
                         break;
                     default:
@@ -212,10 +212,10 @@ namespace CTR500F_SettingTool
                 }
                 switch (P_Setting.StopBit)
                 {
-                    case 1:
+                    case DEF.COM.SETTING.STOPBIT.OPT_1BIT:
                         this.radStopBit_1Bit.Checked = true;
                         break;
-                    case 2:
+                    case DEF.COM.SETTING.STOPBIT.OPT_2BIT:
                         this.radStopBit_2Bit.Checked = true;
                         break;
                     default:
@@ -224,13 +224,13 @@ namespace CTR500F_SettingTool
                 }
                 switch (P_Setting.Parity)
                 {
-                    case "NONE":
+                    case DEF.COM.SETTING.PARITY.OPT_NONE:
                         this.radParity_None.Checked = true;
                         break;
-                    case "EVEN":
+                    case DEF.COM.SETTING.PARITY.OPT_EVEN:
                         this.radParity_Even.Checked = true;
                         break;
-                    case "ODD":
+                    case DEF.COM.SETTING.PARITY.OPT_ODD:
                         this.radParity_Odd.Checked = true;
                         break;
                     default:
@@ -239,10 +239,10 @@ namespace CTR500F_SettingTool
                 }
                 switch (P_Setting.DataLength)
                 {
-                    case 7:
+                    case DEF.COM.SETTING.DATA_LENGTH.OPT_7BIT:
                         this.radLength_7Bit.Checked = true;
                         break;
-                    case 8:
+                    case DEF.COM.SETTING.DATA_LENGTH.OPT_8BIT:
                         this.radLength_8Bit.Checked = true;
                         break;
                     default:
@@ -268,16 +268,16 @@ namespace CTR500F_SettingTool
         {
             switch (P_Baudrate)
             {
-                case 1200:
+                case DEF.COM.SETTING.BAUDRATE.OPT_1200:
                     this.radBaudrate_1200.Focus();
                     break;
-                case 2400:
+                case DEF.COM.SETTING.BAUDRATE.OPT_2400:
                     this.radBaudrate_2400.Focus();
                     break;
-                case 4800:
+                case DEF.COM.SETTING.BAUDRATE.OPT_4800:
                     this.radBaudrate_4800.Focus();
                     break;
-                case 9600:
+                case DEF.COM.SETTING.BAUDRATE.OPT_9600:
                     this.radBaudrate_9600.Focus();
                     break;
                 default:
@@ -455,50 +455,50 @@ namespace CTR500F_SettingTool
                 // Display→Setting
                 if (this.radBaudrate_1200.Checked)
                 {
-                    AppData.Setting.stgPC.BaudRate = 1200;
+                    AppData.Setting.stgPC.BaudRate = DEF.COM.SETTING.BAUDRATE.OPT_1200;
                 }
                 else if (this.radBaudrate_2400.Checked)
                 {
-                    AppData.Setting.stgPC.BaudRate = 2400;
+                    AppData.Setting.stgPC.BaudRate = DEF.COM.SETTING.BAUDRATE.OPT_2400;
                 }
                 else if (this.radBaudrate_4800.Checked)
                 {
-                    AppData.Setting.stgPC.BaudRate = 4800;
+                    AppData.Setting.stgPC.BaudRate = DEF.COM.SETTING.BAUDRATE.OPT_4800;
                 }
                 else
                 {
-                    AppData.Setting.stgPC.BaudRate = 9600;
+                    AppData.Setting.stgPC.BaudRate = DEF.COM.SETTING.BAUDRATE.OPT_9600;
                 }
 
                 if (this.radStopBit_1Bit.Checked)
                 {
-                    AppData.Setting.stgPC.StopBit = 1;
+                    AppData.Setting.stgPC.StopBit = DEF.COM.SETTING.STOPBIT.OPT_1BIT;
                 }
                 else
                 {
-                    AppData.Setting.stgPC.StopBit = 2;
+                    AppData.Setting.stgPC.StopBit = DEF.COM.SETTING.STOPBIT.OPT_2BIT;
                 }
 
                 if (this.radParity_None.Checked)
                 {
-                    AppData.Setting.stgPC.Parity = "NONE";
+                    AppData.Setting.stgPC.Parity = DEF.COM.SETTING.PARITY.OPT_NONE;
                 }
                 else if (this.radParity_Even.Checked)
                 {
-                    AppData.Setting.stgPC.Parity = "EVEN";
+                    AppData.Setting.stgPC.Parity = DEF.COM.SETTING.PARITY.OPT_EVEN;
                 }
                 else
                 {
-                    AppData.Setting.stgPC.Parity = "ODD";
+                    AppData.Setting.stgPC.Parity = DEF.COM.SETTING.PARITY.OPT_ODD;
                 }
 
                 if (this.radLength_7Bit.Checked)
                 {
-                    AppData.Setting.stgPC.DataLength = 7;
+                    AppData.Setting.stgPC.DataLength = DEF.COM.SETTING.DATA_LENGTH.OPT_7BIT;
                 }
                 else
                 {
-                    AppData.Setting.stgPC.DataLength = 8;
+                    AppData.Setting.stgPC.DataLength = DEF.COM.SETTING.DATA_LENGTH.OPT_8BIT;
                 }
 
                 // Input値チェック
@@ -543,13 +543,13 @@ namespace CTR500F_SettingTool
                 // StopBit=1 , PortNo=7".
                 switch (AppData.Setting.stgPC.Parity)
                 {
-                    case "NONE":
+                    case DEF.COM.SETTING.PARITY.OPT_NONE:
                         strLog += "Parity=None , ";
                         break;
-                    case "EVEN":
+                    case DEF.COM.SETTING.PARITY.OPT_EVEN:
                         strLog += "Parity=Even , ";
                         break;
-                    case "ODD":
+                    case DEF.COM.SETTING.PARITY.OPT_ODD:
                         strLog += "Parity=Odd , ";
                         break;
                 }

@@ -19,7 +19,7 @@ namespace CTR500F_SettingTool
         /// D2 formatting; cnt 3 gives "ctrMachine_03". A higher value needs matching controls in
         /// the designer.
         /// </summary>
-        private const short MACHINE_NO_MAX =  9;		// 機器 MAX
+        private const short MACHINE_NO_MAX = DEF.MACHINE_NO.MAX;		// 機器 MAX
 
         /// <summary>
         /// コンストラクタ

@@ -11,7 +11,7 @@ namespace CTR500F_SettingTool
 {
     public partial class frmRecMeasureModeE_Port : Form
     {
-        private const short MACHINE_NO_MAX = 9;     //最大マシンNo
+        private const short MACHINE_NO_MAX = DEF.MACHINE_NO.MAX;     //最大マシンNo
 
         /// <summary>
         /// Slot n holds the label for COMn; slot 0 is never listed. The 100 slots cover COM1 to

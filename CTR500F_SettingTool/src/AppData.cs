@@ -220,9 +220,9 @@ namespace CTR500F_SettingTool
                 {
                     W_Temp = AppData.CTR500F_Data.D4_Common2a[P_InpParm[w_Pointer].Adr];
                 }
-                W_ShiftTemp = (Int32)(P_InpParm[w_Pointer].BitShift);
+                W_ShiftTemp = P_InpParm[w_Pointer].BitShift;
                 W_Temp = W_Temp >> W_ShiftTemp;
-                W_Temp = W_Temp & (Int32)(P_InpParm[w_Pointer].BitMask);
+                W_Temp = W_Temp & P_InpParm[w_Pointer].BitMask;
                 // Only fields with a negative MinVal are read as signed, and values from 32768
                 // up are wrapped, e.g. 0xFFFE becomes 65534 - 65536 = -2 and 0x8000 -32768.
                 if ((P_InpParm[w_Pointer].MinVal < 0) && (W_Temp > 32767))
@@ -420,7 +420,7 @@ namespace CTR500F_SettingTool
                     // The keep mask is built as the inverted field mask shifted left with ones
                     // filled in from the right, e.g. BitMask 0x000F and BitShift 4 give 0xFFF0F
                     // after shifting, clearing only bits 4 to 7.
-                    W_Temp6 = (Int32)(P_InpParm[w_Pointer].BitMask) ^ 65535;
+                    W_Temp6 = P_InpParm[w_Pointer].BitMask ^ 65535;
                     for (int i = 0; i < P_InpParm[w_Pointer].BitShift; i++)
                     {
                         W_Temp6 = W_Temp6 << 1;
@@ -429,7 +429,7 @@ namespace CTR500F_SettingTool
                     W_Temp = W_Temp & W_Temp6;
                     // A negative value shifted here carries its sign bits through the upper bits
                     // of the word, and the value is not masked to BitMask before the OR.
-                    W_Temp2 = W_Temp2 << (Int32)P_InpParm[w_Pointer].BitShift;
+                    W_Temp2 = W_Temp2 << P_InpParm[w_Pointer].BitShift;
                     W_Temp = W_Temp | W_Temp2;
                     if (P_InpParm[w_Pointer].BlockName == "D1_Common")
                     {

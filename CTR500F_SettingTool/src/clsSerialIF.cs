@@ -785,14 +785,14 @@ namespace CTR500F_SettingTool
                 if (InfoIF.BlockName == "D1_Common")
                 {
                     StartADR = (short)DEF.ADR.BL00_COMMON.ADR_TOP;
-                    StartADR += (short)InfoIF.StartAdr;
+                    StartADR += InfoIF.StartAdr;
                 }
                 if (InfoIF.BlockName == "D2_Grain")
                 {
                     // Grain blocks take their device address from a per-block map. User blocks are
                     // instead laid out as ADR_TOP plus (BlockNo-1)*ADR_SIZE.
                     StartADR = (short)DEF.ADR.BL01_GRAIN.ADR_MAP[InfoIF.BlockNo - 1];
-                    StartADR += (short)InfoIF.StartAdr;
+                    StartADR += InfoIF.StartAdr;
                 }
                 if (InfoIF.BlockName == "D3_User")
                 {
@@ -800,12 +800,12 @@ namespace CTR500F_SettingTool
                     // The short casts wrap silently, so the sum must stay below 0x8000 to stay
                     // positive and pass the callers' "< 0" check.
                     StartADR += (short)(DEF.ADR.BL14_USER.ADR_SIZE * (InfoIF.BlockNo - 1));
-                    StartADR += (short)InfoIF.StartAdr;
+                    StartADR += InfoIF.StartAdr;
                 }
                 if (InfoIF.BlockName == "D4_Common2")
                 {
                     StartADR = (short)DEF.ADR.BL21_COMMON2.ADR_TOP;
-                    StartADR += (short)InfoIF.StartAdr;
+                    StartADR += InfoIF.StartAdr;
                 }
 
                 return StartADR;
@@ -1001,8 +1001,8 @@ namespace CTR500F_SettingTool
                     if (m_Port.IsOpen == false)
                     {
                         m_Port.PortName = "COM" + P_PortNo.ToString();
-                        m_Port.BaudRate = (int)AppData.Setting.stgPC.BaudRate;
-                        m_Port.DataBits = (int)AppData.Setting.stgPC.DataLength;
+                        m_Port.BaudRate = AppData.Setting.stgPC.BaudRate;
+                        m_Port.DataBits = AppData.Setting.stgPC.DataLength;
                         switch (AppData.Setting.stgPC.Parity)
                         {
                             case DEF.COM.SETTING.PARITY.OPT_NONE:

@@ -385,7 +385,7 @@ namespace CTR500F_SettingTool
             // index.
             if (Setting.ModeE_Com.Method == DEF.MODE_E_COM.RS232C)
             {
-                m_PortNo = (Int16)Setting.ModeE_Com.RS232C_COM;
+                m_PortNo = Setting.ModeE_Com.RS232C_COM;
             }
             else
             {

@@ -50,9 +50,9 @@ namespace CTR500F_SettingTool
                     return;
                 }
                 //画面初期表示
-                Disp_Job((short)AppData.CTR500F_Data.D1_Common[(int)DEF.ADR.BL00_COMMON.ADR8_BAUDRATE]);
+                Disp_Job((short)AppData.CTR500F_Data.D1_Common[DEF.ADR.BL00_COMMON.ADR8_BAUDRATE]);
                 //初期フォーカス
-                FocusInit((short)AppData.CTR500F_Data.D1_Common[(int)DEF.ADR.BL00_COMMON.ADR8_BAUDRATE]);
+                FocusInit((short)AppData.CTR500F_Data.D1_Common[DEF.ADR.BL00_COMMON.ADR8_BAUDRATE]);
             }
             catch (Exception ex)
             {
@@ -246,7 +246,7 @@ namespace CTR500F_SettingTool
                     m_ChangedBaudRate = DEF.COM.SETTING.BAUDRATE.OPT_9600;
                 }
                 //データ登録
-                AppData.CTR500F_Data.D1_Common[(int)DEF.ADR.BL00_COMMON.ADR8_BAUDRATE] = (UInt16)BaudRate;
+                AppData.CTR500F_Data.D1_Common[DEF.ADR.BL00_COMMON.ADR8_BAUDRATE] = (UInt16)BaudRate;
             }
             catch (Exception ex)
             {

@@ -65,7 +65,7 @@ namespace CTR500F_SettingTool
             }
             catch (Exception ex)
             {
-                PriveTro.PriveTroMain.Log.Write(true, (("    ◆Error:" + this.Name) + ":frmCalibrationCopy_Load:" + ex.Message));
+                PriveTro.PriveTroMain.Log.Write(true, "    ◆Error:" + this.Name + ":frmCalibrationCopy_Load:" + ex.Message);
             }
         }
 
@@ -90,7 +90,7 @@ namespace CTR500F_SettingTool
             }
             catch (Exception ex)
             {
-                PriveTro.PriveTroMain.Log.Write(true, (("    ◆Error:" + this.Name) + ":grpCopyFrom_Enter:" + ex.Message));
+                PriveTro.PriveTroMain.Log.Write(true, "    ◆Error:" + this.Name + ":grpCopyFrom_Enter:" + ex.Message);
             }
         }
 
@@ -110,7 +110,7 @@ namespace CTR500F_SettingTool
             }
             catch (Exception ex)
             {
-                PriveTro.PriveTroMain.Log.Write(true, (("    ◆Error:" + this.Name) + ":grpCopyFrom_Leave:" + ex.Message));
+                PriveTro.PriveTroMain.Log.Write(true, "    ◆Error:" + this.Name + ":grpCopyFrom_Leave:" + ex.Message);
             }
         }
 
@@ -130,7 +130,7 @@ namespace CTR500F_SettingTool
             }
             catch (Exception ex)
             {
-                PriveTro.PriveTroMain.Log.Write(true, (("    ◆Error:" + this.Name) + ":grpCopyTo_Enter:" + ex.Message));
+                PriveTro.PriveTroMain.Log.Write(true, "    ◆Error:" + this.Name + ":grpCopyTo_Enter:" + ex.Message);
             }
         }
 
@@ -150,7 +150,7 @@ namespace CTR500F_SettingTool
             }
             catch (Exception ex)
             {
-                PriveTro.PriveTroMain.Log.Write(true, (("    ◆Error:" + this.Name) + ":grpCopyTo_Leave:" + ex.Message));
+                PriveTro.PriveTroMain.Log.Write(true, "    ◆Error:" + this.Name + ":grpCopyTo_Leave:" + ex.Message);
             }
         }
 
@@ -175,12 +175,12 @@ namespace CTR500F_SettingTool
                 }
                 // Focus returns to the chosen source button, whose name is rebuilt with two
                 // digits, e.g. 5 gives "radKind_05".
-                RadioButton radiobtn = (RadioButton)PriveTro.PriveTroMain.WINDOWS.FindControl(this, ("radKind_" + this.m_CopyFrom.ToString("00")));
+                RadioButton radiobtn = (RadioButton)PriveTro.PriveTroMain.WINDOWS.FindControl(this, "radKind_" + this.m_CopyFrom.ToString("00"));
                 radiobtn.Focus();
             }
             catch (Exception ex)
             {
-                PriveTro.PriveTroMain.Log.Write(true, (("    ◆Error:" + this.Name) + ":btnAgree_Click:" + ex.Message));
+                PriveTro.PriveTroMain.Log.Write(true, "    ◆Error:" + this.Name + ":btnAgree_Click:" + ex.Message);
             }
         }
         /* -------------------------------------------
@@ -203,10 +203,9 @@ namespace CTR500F_SettingTool
             {
                 // Enter moves focus like Tab, and Shift+Enter like Shift+Tab. Enter with Alt or
                 // Ctrl is left alone.
-                if (((e.KeyCode == Keys.Return) && ((e.Alt == false) && (e.Control == false))))
+                if (e.KeyCode == Keys.Return && e.Alt == false && e.Control == false)
                 {
-                    bool sw = (!e.Shift);
-                    this.ProcessTabKey(sw);
+                    this.ProcessTabKey(!e.Shift);
                     // Marking the key handled and suppressing KeyPress keeps the Enter from also
                     // reaching the control.
                     e.Handled = true;
@@ -215,7 +214,7 @@ namespace CTR500F_SettingTool
             }
             catch (Exception ex)
             {
-                PriveTro.PriveTroMain.Log.Write(true, (("    ◆Error:" + this.Name) + ":common_KeyDown:" + ex.Message));
+                PriveTro.PriveTroMain.Log.Write(true, "    ◆Error:" + this.Name + ":common_KeyDown:" + ex.Message);
             }
         }
 
@@ -234,7 +233,7 @@ namespace CTR500F_SettingTool
             }
             catch (Exception ex)
             {
-                PriveTro.PriveTroMain.Log.Write(true, (("    ◆Error:" + this.Name) + ":commcommon_Enter:" + ex.Message));
+                PriveTro.PriveTroMain.Log.Write(true, "    ◆Error:" + this.Name + ":common_Enter:" + ex.Message);
             }
         }
 
@@ -252,7 +251,7 @@ namespace CTR500F_SettingTool
             }
             catch (Exception ex)
             {
-                PriveTro.PriveTroMain.Log.Write(true, (("    ◆Error:" + this.Name) + ":common_Leave:" + ex.Message));
+                PriveTro.PriveTroMain.Log.Write(true, "    ◆Error:" + this.Name + ":common_Leave:" + ex.Message);
             }
         }
 
@@ -269,10 +268,10 @@ namespace CTR500F_SettingTool
                     // The last two characters of the name are the number, so "radKind_07" gives 7
                     // and "radUser_03" gives 3. Every button wired to this handler must end in two
                     // digits, or short.Parse throws and the change is only logged.
-                    short num = short.Parse(radiobtn.Name.Substring((radiobtn.Name.Length - 2), 2));
+                    short num = short.Parse(radiobtn.Name.Substring(radiobtn.Name.Length - 2, 2));
                     // "radKind_" and "radUser_" are both eight characters long. Any name that does
                     // not start with "radKind_" is taken as a target slot.
-                    if ((radiobtn.Name.Substring(0, 8) == "radKind_"))
+                    if (radiobtn.Name.Substring(0, 8) == "radKind_")
                     {
                         this.m_CopyFrom = num;
                     }
@@ -291,7 +290,7 @@ namespace CTR500F_SettingTool
             }
             catch (Exception ex)
             {
-                PriveTro.PriveTroMain.Log.Write(true, (("    ◆Error:" + this.Name) + ":radEvent_CheckedChanged:" + ex.Message));
+                PriveTro.PriveTroMain.Log.Write(true, "    ◆Error:" + this.Name + ":radEvent_CheckedChanged:" + ex.Message);
             }
         }
 
@@ -310,12 +309,12 @@ namespace CTR500F_SettingTool
                 // color.
                 for (; ii <= COPY_FROM_MAX; ii++)
                 {
-                    RadioButton radiobtn = (RadioButton)PriveTro.PriveTroMain.WINDOWS.FindControl(this, ("radKind_" + ii.ToString("00")));
+                    RadioButton radiobtn = (RadioButton)PriveTro.PriveTroMain.WINDOWS.FindControl(this, "radKind_" + ii.ToString("00"));
                     if (radiobtn == null)
                     {
                         continue;
                     }
-                    if ((ii == m_CopyFrom))
+                    if (ii == m_CopyFrom)
                     {
                         if (this.m_CopyFromFocused)
                         {
@@ -336,8 +335,8 @@ namespace CTR500F_SettingTool
                 // The three target buttons radUser_01 to radUser_03 follow the same color scheme.
                 for (; jj <= COPY_TO_MAX; jj++)
                 {
-                    RadioButton radiobtn = (RadioButton)PriveTro.PriveTroMain.WINDOWS.FindControl(this, ("radUser_" + jj.ToString("00")));
-                    if ((jj == m_CopyTo))
+                    RadioButton radiobtn = (RadioButton)PriveTro.PriveTroMain.WINDOWS.FindControl(this, "radUser_" + jj.ToString("00"));
+                    if (jj == m_CopyTo)
                     {
                         if (this.m_CopyToFocused)
                         {
@@ -358,7 +357,7 @@ namespace CTR500F_SettingTool
             }
             catch (Exception ex)
             {
-                PriveTro.PriveTroMain.Log.Write(true, (("    ◆Error:" + this.Name) + ":chgRadioButtonColor:" + ex.Message));
+                PriveTro.PriveTroMain.Log.Write(true, "    ◆Error:" + this.Name + ":chgRadioButtonColor:" + ex.Message);
                 // Any failed lookup or color change is logged and reported as false, leaving the
                 // colors partly updated.
                 return false;
@@ -376,14 +375,14 @@ namespace CTR500F_SettingTool
                 ushort IndexNo;
                 for (; ii <= COPY_TO_MAX; ii++)
                 {
-                    Label msg = (Label)PriveTro.PriveTroMain.WINDOWS.FindControl(this, ("lblUserResult_" + ii.ToString("00")));
+                    Label msg = (Label)PriveTro.PriveTroMain.WINDOWS.FindControl(this, "lblUserResult_" + ii.ToString("00"));
                     IndexNo = AppData.CTR500F_Data.D3_User[((ii - 1) * DEF.ADR.BL14_USER.ADR_SIZE) + DEF.ADR.BL14_USER.ADR7_COPY_INFO];
                     // A stored value from 0 to 19 shows the caption and font of the matching
                     // radKind_ button, so the result reads the same as the source choice. Any
                     // other value blanks the label.
                     if (IndexNo >= 0 && IndexNo <= COPY_FROM_MAX)
                     {
-                        RadioButton radiobtn = (RadioButton)PriveTro.PriveTroMain.WINDOWS.FindControl(this, ("radKind_" + IndexNo.ToString("00")));
+                        RadioButton radiobtn = (RadioButton)PriveTro.PriveTroMain.WINDOWS.FindControl(this, "radKind_" + IndexNo.ToString("00"));
                         msg.Text = radiobtn.Text;
                         msg.Font = radiobtn.Font;
                     }
@@ -397,7 +396,7 @@ namespace CTR500F_SettingTool
             }
             catch (Exception ex)
             {
-                PriveTro.PriveTroMain.Log.Write(true, (("    ◆Error:" + this.Name) + ":Disp_CopyResult:" + ex.Message));
+                PriveTro.PriveTroMain.Log.Write(true, "    ◆Error:" + this.Name + ":Disp_CopyResult:" + ex.Message);
                 return false;
             }
         }
@@ -430,7 +429,7 @@ namespace CTR500F_SettingTool
             }
             catch (Exception ex)
             {
-                PriveTro.PriveTroMain.Log.Write(true, (("    ◆Error:" + this.Name) + ":Read_CTR500F:" + ex.Message));
+                PriveTro.PriveTroMain.Log.Write(true, "    ◆Error:" + this.Name + ":Read_CTR500F:" + ex.Message);
                 return false;
             }
         }
@@ -458,7 +457,7 @@ namespace CTR500F_SettingTool
             }
             catch (Exception ex)
             {
-                PriveTro.PriveTroMain.Log.Write(true, (("    ◆Error:" + this.Name) + ":Write_CTR500F:" + ex.Message));
+                PriveTro.PriveTroMain.Log.Write(true, "    ◆Error:" + this.Name + ":Write_CTR500F:" + ex.Message);
                 return false;
             }
         }

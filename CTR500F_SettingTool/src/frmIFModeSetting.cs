@@ -36,10 +36,10 @@ namespace CTR500F_SettingTool
                 }
 
                 //動作モード表示
-                Disp_Job((short)AppData.CTR500F_Data.D1_Common[(int)DEF.ADR.BL00_COMMON.ADR7_IF_MODE]);
+                Disp_Job((short)AppData.CTR500F_Data.D1_Common[DEF.ADR.BL00_COMMON.ADR7_IF_MODE]);
 
                 // Focus follows the mode read from the meter, not the one saved on the PC.
-                FocusInit((short)AppData.CTR500F_Data.D1_Common[(int)DEF.ADR.BL00_COMMON.ADR7_IF_MODE]);
+                FocusInit((short)AppData.CTR500F_Data.D1_Common[DEF.ADR.BL00_COMMON.ADR7_IF_MODE]);
 
             }
             catch (Exception ex)
@@ -113,8 +113,7 @@ namespace CTR500F_SettingTool
         {
             try
             {
-                Control myControl = default(Control);
-                myControl = (Control)sender;
+                Control myControl = (Control)sender;
 
                 // The focused control is painted yellow and common_Leave restores its color, so
                 // both handlers must stay attached to the same controls.
@@ -130,8 +129,7 @@ namespace CTR500F_SettingTool
         {
             try
             {
-                Control myControl = default(Control);
-                myControl = (Control)sender;
+                Control myControl = (Control)sender;
 
                 PriveTro.PriveTroMain.WINDOWS.RstBkColor(myControl);
             }
@@ -217,7 +215,7 @@ namespace CTR500F_SettingTool
 
                 // Both the meter buffer and the PC setting change here, before Write_CTR500F runs.
                 // The settings file is saved only later, after a successful write.
-                AppData.CTR500F_Data.D1_Common[(int)DEF.ADR.BL00_COMMON.ADR7_IF_MODE] = (UInt16)NowMode;
+                AppData.CTR500F_Data.D1_Common[DEF.ADR.BL00_COMMON.ADR7_IF_MODE] = (UInt16)NowMode;
                 AppData.Setting.stgPC.NowMode = NowMode;
             }
             catch (Exception ex)
@@ -285,7 +283,7 @@ namespace CTR500F_SettingTool
                 byte[] B1Byte = { 0x41 };
                 // Turns the mode number into its letter by offsetting from ASCII 'A' (0x41). Mode
                 // 0 logs "A", and mode 3 gives 0x44 and logs "D", matching the radio button names.
-                B1Byte[0] += (byte)(AppData.CTR500F_Data.D1_Common[(int)DEF.ADR.BL00_COMMON.ADR7_IF_MODE] & 0xFF);
+                B1Byte[0] += (byte)(AppData.CTR500F_Data.D1_Common[DEF.ADR.BL00_COMMON.ADR7_IF_MODE] & 0xFF);
                 Message += System.Text.Encoding.ASCII.GetString(B1Byte);
                 PriveTro.PriveTroMain.Log.Write(true, Message);
 
@@ -320,7 +318,7 @@ namespace CTR500F_SettingTool
                 // parity and 1 stop bit, and mode 4 uses 8 bits, even parity and 2 stop bits. Baud
                 // rate and port number are left as they are. Any other value keeps the old
                 // framing, but the file is still saved.
-                switch ((short)AppData.CTR500F_Data.D1_Common[(int)DEF.ADR.BL00_COMMON.ADR7_IF_MODE])
+                switch ((short)AppData.CTR500F_Data.D1_Common[DEF.ADR.BL00_COMMON.ADR7_IF_MODE])
                 {
                     case DEF.MODE.MODE_IF.OPT_MODE_A:
                     case DEF.MODE.MODE_IF.OPT_MODE_B:

@@ -47,7 +47,7 @@ namespace CTR500F_SettingTool
                 //機器番号表示
                 Init_cmbMachineNo(DEF.MACHINE_NO.MAX);
                 //画面初期表示
-                Disp_Job((short)AppData.CTR500F_Data.D1_Common[(int)DEF.ADR.BL00_COMMON.ADR9_MACHINE_NO]);
+                Disp_Job((short)AppData.CTR500F_Data.D1_Common[DEF.ADR.BL00_COMMON.ADR9_MACHINE_NO]);
             }
             catch (Exception ex)
             {
@@ -184,7 +184,7 @@ namespace CTR500F_SettingTool
                 // false and nothing is written.
                 short num = (Int16.Parse(cmbMachineNo.Text));
                 //データ登録
-                AppData.CTR500F_Data.D1_Common[(int)DEF.ADR.BL00_COMMON.ADR9_MACHINE_NO] = (UInt16)(num -1);
+                AppData.CTR500F_Data.D1_Common[DEF.ADR.BL00_COMMON.ADR9_MACHINE_NO] = (UInt16)(num -1);
             }
             catch (Exception ex)
             {
@@ -200,7 +200,7 @@ namespace CTR500F_SettingTool
             {
                 string Log = "    Change MachineNo to :";
                 //ログに記載する内容
-                Log = Log + (short)(AppData.CTR500F_Data.D1_Common[(int)DEF.ADR.BL00_COMMON.ADR9_MACHINE_NO] + 1);
+                Log = Log + (short)(AppData.CTR500F_Data.D1_Common[DEF.ADR.BL00_COMMON.ADR9_MACHINE_NO] + 1);
                 PriveTroMain.Log.Write(true, Log);
                 return true;
             }

@@ -177,7 +177,7 @@ namespace CTR500F_SettingTool
 					if (SerialIF.CTR500F_IF(DEF.ERR.MEMORY, ref comPort))
 					{
 						//共通ブロック読み込みはDtoC変換しないが、測定モードだけはshort型
-						short retMode = Convert.ToInt16(AppData.CTR500F_Data.D1_Common[(int)DEF.ADR.BL00_COMMON.ADR7_IF_MODE] & 0x00ff);
+						short retMode = Convert.ToInt16(AppData.CTR500F_Data.D1_Common[DEF.ADR.BL00_COMMON.ADR7_IF_MODE] & 0x00ff);
 						// The port is closed before the mode form opens, so it is not held open
 						// while that dialog runs.
 						SerialIF.PortClose(ref comPort);

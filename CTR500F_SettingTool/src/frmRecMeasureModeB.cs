@@ -305,9 +305,8 @@ namespace CTR500F_SettingTool
                 i_Count = Int16.Parse(Count);
                 Count = i_Count.ToString();
 
-                Work[0] = new char();
                 sGrain.CopyTo(0, Work, 0, 1);
-                GrainNo = System.Convert.ToChar(Work[0]);
+                GrainNo = Work[0];
                 // '0'-'9' map to 0-9 and 'A' onward to 10 and up, e.g. 'B' gives 11, which selects
                 // lblGrain_11.
                 if (GrainNo < 'A')
@@ -317,7 +316,7 @@ namespace CTR500F_SettingTool
                 else
                 {
                     GrainNo = (char)(GrainNo - 'A');
-                    GrainNo = (char)(GrainNo + (char)10);
+                    GrainNo = (char)(GrainNo + 10);
                 }
                 lblGrain = (Label)PriveTroMain.WINDOWS.FindControl(this, "lblGrain_" + ((int)GrainNo).ToString("D2"));
                 // Labels exist only for 00-19, so a code with no matching label rejects the whole

@@ -413,7 +413,7 @@ namespace CTR500F_SettingTool
                     // 10 and up. For example, 'B' gives 11 and looks up "lblGrain_11".
                     char[] data = new char[1];
                     m_result.GrainSelect.CopyTo(0, data, 0, 1);
-                    char ch = Convert.ToChar(data[0]);
+                    char ch = data[0];
 
 
                     if (ch < 'A')

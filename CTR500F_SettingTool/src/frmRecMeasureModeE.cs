@@ -40,13 +40,13 @@ namespace CTR500F_SettingTool
                 PriveTroMain.Log.Write(true, "  frmRecMeasureModeE Disp");
 
                 // 位置設定
-                PriveTroMain.WINDOWS.SetFormPosition((Control)this, PriveTroMain.WINDOWS.FORM_POS_MID, PriveTroMain.WINDOWS.FORM_POS_MID);
+                PriveTroMain.WINDOWS.SetFormPosition(this, PriveTroMain.WINDOWS.FORM_POS_MID, PriveTroMain.WINDOWS.FORM_POS_MID);
 
                 // 表示文字のセット
-                PriveTroMain.MULT_CTRL.Translate((Form)this, AppData.Setting.Language, 1.0d, 1.0d);
+                PriveTroMain.MULT_CTRL.Translate(this, AppData.Setting.Language, 1.0d, 1.0d);
 
                 // 最前面に表示
-                PriveTroMain.WINDOWS.ShowTopMost((Form)this);
+                PriveTroMain.WINDOWS.ShowTopMost(this);
 
                 // ｺﾝﾎﾟｰﾈﾝﾄの初期状態表示
                 Disp_Init();
@@ -80,7 +80,7 @@ namespace CTR500F_SettingTool
                     for (short cnt = 1; cnt <= MACHINE_NO_MAX; ++cnt)
                     {
                         ctrRecMeasureModeE_Machine wkCtrMachine = 
-                                (ctrRecMeasureModeE_Machine)PriveTroMain.WINDOWS.FindControl((Control)this, "ctrMachine_" + cnt.ToString("D2"));
+                                (ctrRecMeasureModeE_Machine)PriveTroMain.WINDOWS.FindControl(this, "ctrMachine_" + cnt.ToString("D2"));
                         // An empty LastMoisture means no reading for that device. Any non-empty
                         // value makes the clear ask for confirmation first.
                         if (wkCtrMachine.LastMoisture != "")
@@ -119,7 +119,7 @@ namespace CTR500F_SettingTool
                 for (short cnt = 1; cnt <= MACHINE_NO_MAX; ++cnt)
                 {
                     ctrRecMeasureModeE_Machine wkCtrMachine = 
-                            (ctrRecMeasureModeE_Machine)PriveTroMain.WINDOWS.FindControl((Control)this, "ctrMachine_" + cnt.ToString("D2"));
+                            (ctrRecMeasureModeE_Machine)PriveTroMain.WINDOWS.FindControl(this, "ctrMachine_" + cnt.ToString("D2"));
                     // Every device's DisposeJob runs before the form closes. The form is disabled
                     // meanwhile so nothing can be clicked.
                     wkCtrMachine.DisposeJob();
@@ -148,10 +148,10 @@ namespace CTR500F_SettingTool
                 if (FileSelect())
                 {
                     // ﾌｧｲﾙ保存
-                    if (FileSave(AppData.Setting.DataRecSaveFolderName + ("\\") +  AppData.Setting.DataRecSaveFileName))
+                    if (FileSave(AppData.Setting.DataRecSaveFolderName + "\\" +  AppData.Setting.DataRecSaveFileName))
                     {
                         //設定を保存
-                        PriveTroMain.XML.Save(AppData.Setting, DEF.FILENAME.APP_FOLDER + ("\\") + DEF.FILENAME.SETTING_FILENAME, "CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS);
+                        PriveTroMain.XML.Save(AppData.Setting, DEF.FILENAME.APP_FOLDER + "\\" + DEF.FILENAME.SETTING_FILENAME, "CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS);
                     }
                     else
                     {
@@ -207,7 +207,7 @@ namespace CTR500F_SettingTool
             {
                 // Putting the index back raises SelectedIndexChanged again. That second call still
                 // sees a device measuring and sets the same index, so it stops there.
-                cmbComMethod.SelectedIndex = (int)AppData.Setting.ModeE_Com.Method;
+                cmbComMethod.SelectedIndex = AppData.Setting.ModeE_Com.Method;
             }
             else
             {
@@ -216,7 +216,7 @@ namespace CTR500F_SettingTool
                 AppData.Setting.ModeE_Com.Method = (short)cmbComMethod.SelectedIndex;
 
                 //設定を保存
-                PriveTroMain.XML.Save(AppData.Setting, DEF.FILENAME.APP_FOLDER + ("\\") +DEF.FILENAME.SETTING_FILENAME, "CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS);
+                PriveTroMain.XML.Save(AppData.Setting, DEF.FILENAME.APP_FOLDER + "\\" + DEF.FILENAME.SETTING_FILENAME, "CTR500F 通信ソフト", PriveTroMain.XML.ENCODING_SHIFT_JIS);
             }
         }
 
@@ -269,7 +269,7 @@ namespace CTR500F_SettingTool
                 for (short cnt = 1; cnt <= MACHINE_NO_MAX; ++cnt)
                 {
                     ctrRecMeasureModeE_Machine wkCtrMachine = 
-                            (ctrRecMeasureModeE_Machine)PriveTroMain.WINDOWS.FindControl((Control)this, "ctrMachine_" + cnt.ToString("D2"));
+                            (ctrRecMeasureModeE_Machine)PriveTroMain.WINDOWS.FindControl(this, "ctrMachine_" + cnt.ToString("D2"));
 
                     // cnt is passed as the device number. The title, unit and status texts come
                     // from the hidden labels, so every device shows the translated strings.
@@ -277,7 +277,7 @@ namespace CTR500F_SettingTool
                 }
 
                 //通信方式
-                this.cmbComMethod.SelectedIndex = (int)AppData.Setting.ModeE_Com.Method;
+                this.cmbComMethod.SelectedIndex = AppData.Setting.ModeE_Com.Method;
 
             }
             catch (Exception ex)
@@ -300,7 +300,7 @@ namespace CTR500F_SettingTool
             {
                 for (short cnt = 1; cnt <= MACHINE_NO_MAX; ++cnt)
                 {
-                    ctrRecMeasureModeE_Machine wkCtrMachine = (ctrRecMeasureModeE_Machine)PriveTroMain.WINDOWS.FindControl((Control)this, "ctrMachine_" + cnt.ToString("D2"));
+                    ctrRecMeasureModeE_Machine wkCtrMachine = (ctrRecMeasureModeE_Machine)PriveTroMain.WINDOWS.FindControl(this, "ctrMachine_" + cnt.ToString("D2"));
                     if (wkCtrMachine.isMeasure)
                     {
                         // The last match wins, so this returns the highest-numbered measuring
@@ -382,12 +382,10 @@ namespace CTR500F_SettingTool
 
                 for (short cnt = 1; cnt <= MACHINE_NO_MAX; ++cnt)
                 {
-                    ctrRecMeasureModeE_Machine wkCtrMachine = (ctrRecMeasureModeE_Machine)PriveTroMain.WINDOWS.FindControl((Control)this, "ctrMachine_" + cnt.ToString("D2"));
-
-                    Label wkLabl = (Label)PriveTroMain.WINDOWS.FindControl((Control)this, "lblMoisture_" + cnt.ToString("D2"));
+                    ctrRecMeasureModeE_Machine wkCtrMachine = (ctrRecMeasureModeE_Machine)PriveTroMain.WINDOWS.FindControl(this, "ctrMachine_" + cnt.ToString("D2"));
 
                         // 機器番号 , 値
-                        wkSW.WriteLine("Machine No." + (cnt).ToString("D2") + " = " + wkCtrMachine.LastMoisture.Trim());
+                        wkSW.WriteLine("Machine No." + cnt.ToString("D2") + " = " + wkCtrMachine.LastMoisture.Trim());
 
                 }
 

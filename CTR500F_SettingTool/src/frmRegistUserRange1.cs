@@ -126,7 +126,7 @@ namespace CTR500F_SettingTool {
                 // The range name passed on is the text of the matching label in the hidden
                 // pnlUserName panel, looked up as "lblUser_" plus the two-digit number (2 gives
                 // "lblUser_02"). It is never the radio button's text.
-                frmRegistUserRange3 f = new frmRegistUserRange3(lblRangeName.Text.ToString(),m_Selected);
+                frmRegistUserRange3 f = new frmRegistUserRange3(lblRangeName.Text,m_Selected);
                 f.ShowDialog();
                 // A form shown with ShowDialog is not disposed when it closes, so it is disposed
                 // here.

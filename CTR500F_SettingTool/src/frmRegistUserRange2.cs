@@ -418,7 +418,7 @@ namespace CTR500F_SettingTool
                 PriveTroMain.WINDOWS.RstBkColor(con);
                 // Every focus change writes this control's value into the EEPROM image through
                 // INPCHK and saves the image file.
-                SetEEPROMImage((Control)sender);
+                SetEEPROMImage(con);
                 this.DispJob_LeftSide();
             } catch (Exception ex) {
                 PriveTroMain.Log.Write(true, "    ◆Error:" + Name + ":common_Leave:" + ex.Message);

@@ -173,7 +173,7 @@ namespace CTR500F_SettingTool
                 PriveTroMain.WINDOWS.RstBkColor(CTRL);
 
                 //編集結果の反映
-                SetEEPROMImage((Control)sender);
+                SetEEPROMImage(CTRL);
             }
             catch (Exception ex)
             {

@@ -124,7 +124,7 @@ namespace CTR500F_SettingTool
                 Control ctrl = (Control)sender;
                 PriveTroMain.WINDOWS.RstBkColor(ctrl);
                 // Each field is committed when focus leaves it, so there is no separate save step.
-                SetEEPROMImage((Control)sender);
+                SetEEPROMImage(ctrl);
                 return;
             }
             catch (Exception ex)

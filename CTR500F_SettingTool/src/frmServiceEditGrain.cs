@@ -157,7 +157,7 @@ namespace CTR500F_SettingTool
 
                 // Leaving a field is the only point where its value reaches the image and the
                 // file. The colour is reset first, so it is restored even if the write throws.
-                SetEEPROMImage((Control)sender);
+                SetEEPROMImage(txt);
 
             }
             catch (Exception ex)

@@ -216,7 +216,7 @@ namespace CTR500F_SettingTool
                 PriveTroMain.WINDOWS.RstBkColor(NowSel);
 
                 // EEPROMイメージを更新する
-                SetEEPROMImage((Control)sender);
+                SetEEPROMImage(NowSel);
 
             }
 

@@ -50,8 +50,7 @@ namespace CTR500F_SettingTool
                 bolInitFlg = true ;
 
                 // 表示言語の候補を設定
-                string[] tmpStr = new string[9999] ;
-                tmpStr = PriveTroMain.MULT_CTRL.LanguageNames;
+                string[] tmpStr = PriveTroMain.MULT_CTRL.LanguageNames;
                 for (int ii = 0 ; ii < tmpStr.Length ; ii++){
                     if (tmpStr[ii] != null){
                         this.cmbLanguageSelect.Items.Add(tmpStr[ii]);

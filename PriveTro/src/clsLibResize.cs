@@ -251,11 +251,11 @@ namespace PriveTro
 
 								for (int jIdx = 0; jIdx < m_Ctrls[IdxForm].myCtrl[iIdx].myDGVList.Count; jIdx++)
 								{
-									TmpC.Columns[jIdx].Width = (int)(double)(m_Ctrls[IdxForm].myCtrl[iIdx].myDGVList[jIdx].OrgWidth * BairitsuWidth);
+									TmpC.Columns[jIdx].Width = (int)(m_Ctrls[IdxForm].myCtrl[iIdx].myDGVList[jIdx].OrgWidth * BairitsuWidth);
                                     // Every column sets the same row template height, so the last
                                     // column's value is the one kept. That height is then copied
                                     // to the existing rows below.
-                                    TmpC.RowTemplate.Height = (int)(double)(m_Ctrls[IdxForm].myCtrl[iIdx].myDGVList[jIdx].OrgHeight * BairitsuHeight);
+                                    TmpC.RowTemplate.Height = (int)(m_Ctrls[IdxForm].myCtrl[iIdx].myDGVList[jIdx].OrgHeight * BairitsuHeight);
 
 									if(TmpC.Columns[jIdx].DefaultCellStyle.Font == null)
 									{

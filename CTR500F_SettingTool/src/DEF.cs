@@ -381,7 +381,7 @@ namespace CTR500F_SettingTool {
     {
         public const short CONFIRM_NOT_SAVE = 200;
         public const short CONFIRM_DISP_CLEAR = 201;
-        public const short CONFIRL_DELETE = 202;
+        public const short CONFIRM_DELETE = 202;
 
         public const short CONFIRM_OVER_WRITE = 210;
 

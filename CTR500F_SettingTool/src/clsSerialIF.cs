@@ -571,7 +571,7 @@ namespace CTR500F_SettingTool
             bool isSucceeded = true;
             short SndPos = 0;
             short StartADR = 0;
-            short FirstFlg;
+            short RetryCount;
             short WData = 0;
 
             try
@@ -631,8 +631,8 @@ namespace CTR500F_SettingTool
                 if (AppData.Setting.CTR500F_IF == true)
                 {
 
-                    FirstFlg = 0;
-                    for (; FirstFlg <= InfoIF.Retry; FirstFlg++)
+                    RetryCount = 0;
+                    for (; RetryCount <= InfoIF.Retry; RetryCount++)
                     {
                         //送信データ保存
                         LogWrite_SendData(m_SndBuf, SndPos);
@@ -646,7 +646,7 @@ namespace CTR500F_SettingTool
                     }
                     // The counter only exceeds Retry when every attempt failed, because a
                     // successful attempt breaks out before incrementing.
-                    if (FirstFlg > InfoIF.Retry)
+                    if (RetryCount > InfoIF.Retry)
                     {
                         isSucceeded = false;
                     }

@@ -427,13 +427,13 @@ namespace CTR500F_SettingTool
                 // inside the string.
                 m_data.Moisture = P_RecData.Substring((TopPos + 3), 4);
 
-                string day = DateTime.Now.ToString("yyyy/MM/dd HH:mm");
+                string RecTime = DateTime.Now.ToString("yyyy/MM/dd HH:mm");
 
                 // Counts every parsed reading for this panel. It is never reset.
                 m_RecCnt++;
 
                 m_data.No = m_RecCnt;
-                m_data.RecTime = day;
+                m_data.RecTime = RecTime;
 
                 return true;
             }

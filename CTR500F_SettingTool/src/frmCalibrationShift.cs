@@ -318,9 +318,9 @@ namespace CTR500F_SettingTool
 					{
 						ComboBox cmbBox = (ComboBox)ctrl;
 						// ComboBoxのリスト設定はSummaryに合わせる
-						for (double BookWeight = 0; BookWeight <= 2.01; BookWeight += 0.1)
+						for (double ShiftValue = 0; ShiftValue <= 2.01; ShiftValue += 0.1)
 						{
-							cmbBox.Items.Add(BookWeight.ToString("0.0"));	// 2桁数字
+							cmbBox.Items.Add(ShiftValue.ToString("0.0"));	// 2桁数字
 						}
 					}
 				}

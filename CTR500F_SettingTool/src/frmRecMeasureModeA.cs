@@ -303,7 +303,7 @@ namespace CTR500F_SettingTool
         {
             try
             {
-                bool err = false;
+                bool ret = false;
 
                 SaveFileDialog sfd = new SaveFileDialog();
 
@@ -324,10 +324,10 @@ namespace CTR500F_SettingTool
                 {
                     AppData.Setting.DataRecSaveFolderName = System.IO.Path.GetDirectoryName(sfd.FileName);
                     AppData.Setting.DataRecSaveFileName = System.IO.Path.GetFileName(sfd.FileName);
-                    err = true;
+                    ret = true;
                 }
                 sfd.Dispose();
-                return err;
+                return ret;
             }
             catch (Exception ex)
             {

@@ -30,7 +30,7 @@ namespace CTR500F_SettingTool
         /// The receive handler returns early while this is true. Bytes arriving during a command
         /// exchange therefore stay unread in the port buffer.
         /// </summary>
-        private bool m_CommanSending = false;
+        private bool m_CommandSending = false;
 
         public frmRecMeasureModeD()
         {
@@ -262,7 +262,7 @@ namespace CTR500F_SettingTool
             try
             {
                 // コマンド送受信中は、下記の処理を行わない
-                if (m_CommanSending) return;
+                if (m_CommandSending) return;
 
                 // データ受信
                 int datanum = comPort.BytesToRead;
@@ -439,11 +439,11 @@ namespace CTR500F_SettingTool
                 SerialIF.AddQueueCMD(P_CMD, AppData.Setting.stgPC.Retry, false, true, true);
 
                 // コマンド送受信中（受信イベントで処理を止める）
-                m_CommanSending = true;
+                m_CommandSending = true;
                 // The flag stays set for the whole exchange, so the receive handler cannot consume
                 // the command's reply.
                 isSuccess = SerialIF.CTR500F_IF(P_ErrCD, ref comPort);
-                m_CommanSending = false;
+                m_CommandSending = false;
 
                 return isSuccess;
             }

@@ -137,8 +137,8 @@ namespace CTR500F_SettingTool
         {
             try
             {
-                Control ocContorol = (Control)sender;
-                PriveTroMain.WINDOWS.ChgBkColor(ocContorol, Color.Yellow);
+                Control ocControl = (Control)sender;
+                PriveTroMain.WINDOWS.ChgBkColor(ocControl, Color.Yellow);
             }
             catch (Exception ex)
             {
@@ -151,8 +151,8 @@ namespace CTR500F_SettingTool
         {
             try
             {
-                Control ocContorol = (Control)sender;
-                PriveTroMain.WINDOWS.RstBkColor(ocContorol);
+                Control ocControl = (Control)sender;
+                PriveTroMain.WINDOWS.RstBkColor(ocControl);
             }
             catch (Exception ex)
             {

@@ -304,7 +304,7 @@ namespace CTR500F_SettingTool
                 // from slope and bias. m_IsCalculated becomes true only after all of them, so a
                 // failed attempt shows no results.
                 if (ChkData()) {
-                    if (Calc_SloopBias()) {
+                    if (Calc_SlopeBias()) {
                         Calc_Expectancy();
                         Calc_Y_Value();
                         GRAPH.DrawGraph(m_UserNo);
@@ -508,7 +508,7 @@ namespace CTR500F_SettingTool
         }
 
         #region 実数で。
-        private bool Calc_SloopBias()
+        private bool Calc_SlopeBias()
         {
             //y=ax+bを推定する
             //aをslope[pos]に、bをbias[pos]に格納する。
@@ -615,7 +615,7 @@ namespace CTR500F_SettingTool
                 }
                 return true;
             } catch (Exception ex) {
-                PriveTroMain.Log.Write(true, "    ◆Error:" + Name + ":Calc_SloopBias:" + ex.Message);
+                PriveTroMain.Log.Write(true, "    ◆Error:" + Name + ":Calc_SlopeBias:" + ex.Message);
                 return false;
             }
         }

@@ -18,7 +18,7 @@ namespace CTR500F_SettingTool
         private short m_Selected;
 
         /// <summary>ブロック選択グループにフォーカスがある</summary>
-        private bool m_grpBlockSelect = false;
+        private bool m_grpBlockSelectFocused = false;
 
         /// <summary>値を変更したがEEPROMに書き込んでいない</summary>
         /// <remarks>EEPROM側の値を上書きしていない</remarks>
@@ -53,7 +53,7 @@ namespace CTR500F_SettingTool
                 this.Text = m_Title;
                 // m_Selected starts at 0, so radKind_00 is checked first. Checking it runs
                 // radEvent_CheckedChanged, which stores the number again.
-                SetradioButtonFocus(m_Selected);
+                SetRadioButtonFocus(m_Selected);
                 chgRadioButtonColor();
 
                 // The screen always opens with no pending changes. Only edits made on this screen
@@ -75,7 +75,7 @@ namespace CTR500F_SettingTool
             try
             {
                 // Tracks group focus so the selected radio's shade follows it.
-                m_grpBlockSelect = true;
+                m_grpBlockSelectFocused = true;
                 chgRadioButtonColor();
             }
             catch (Exception er)
@@ -88,7 +88,7 @@ namespace CTR500F_SettingTool
         {
             try
             {
-                m_grpBlockSelect = false;
+                m_grpBlockSelectFocused = false;
                 chgRadioButtonColor();
             }
             catch (Exception er)
@@ -333,28 +333,12 @@ namespace CTR500F_SettingTool
             }
         }
 
-        private bool SetradioButtonFocus(short P_No)
+        private bool SetRadioButtonFocus(short P_No)
         {
             try
             {
                 // A number with no matching radio throws on the cast or the Checked assignment.
                 // The error is logged and false is returned.
-                RadioButton xrad = (RadioButton)WINDOWS.FindControl(this, "radKind_" + P_No.ToString("00"));
-                xrad.Checked = true;
-                xrad.Focus();
-                return true;
-            }
-            catch (Exception er)
-            {
-                Log.Write(true, "    ◆Error:" + this.Name + ":SetradioButtonFocus:" + er.Message);
-                return false;
-            }
-        }
-
-        private bool SetRadioButtonFocus(short P_No)
-        {
-            try
-            {
                 RadioButton xrad = (RadioButton)WINDOWS.FindControl(this, "radKind_" + P_No.ToString("00"));
                 xrad.Checked = true;
                 xrad.Focus();
@@ -384,7 +368,7 @@ namespace CTR500F_SettingTool
                     // otherwise. All other radios take the group's background.
                     if (i == m_Selected)
                     {
-                        if (m_grpBlockSelect)
+                        if (m_grpBlockSelectFocused)
                         {
                             xrad.BackColor = Color.Yellow;
                         }

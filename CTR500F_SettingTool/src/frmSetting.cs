@@ -115,16 +115,16 @@ namespace CTR500F_SettingTool
                 // The number starts just after "COM". For "USB Serial Port (COM12)" the text
                 // between here and ")" is "12".
                 int matchLenPos = str.IndexOf("COM") + 3;
-                int matchrenBackePos = str.IndexOf(")", matchLenPos);
+                int matchBracketPos = str.IndexOf(")", matchLenPos);
                 // With no ")" after "COM", exactly one character is taken. For example, "...COM5"
                 // gives "5".
-                if (matchrenBackePos < matchLenPos)
+                if (matchBracketPos < matchLenPos)
                 {
-                    matchrenBackePos = matchLenPos + 1;
+                    matchBracketPos = matchLenPos + 1;
                 }
                 if (matchLenPos >= 0)
                 {
-                    short val = Int16.Parse(str.Substring(matchLenPos, matchrenBackePos - matchLenPos));
+                    short val = Int16.Parse(str.Substring(matchLenPos, matchBracketPos - matchLenPos));
                     // Only ports 1 to 99 are accepted, the same range as typed input. Other values
                     // keep the previous port.
                     if (val > 0 && val < 100)

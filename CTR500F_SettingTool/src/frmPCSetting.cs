@@ -11,7 +11,7 @@ namespace CTR500F_SettingTool
 {
     public partial class frmPCSetting : Form
     {
-        #region ¢¢¢ フォームロード ¢¢¢
+        #region フォームロード
 
         // Constructor
         public frmPCSetting()
@@ -68,7 +68,7 @@ namespace CTR500F_SettingTool
         #endregion
 
 
-        #region ¢¢¢ フォームボタン ¢¢¢
+        #region フォームボタン
 
         private void btnOK_Click(object sender, EventArgs e)
         {
@@ -114,7 +114,7 @@ namespace CTR500F_SettingTool
         #endregion
 
 
-        #region ¢¢¢ 共通 ¢¢¢
+        #region 共通
 
         private void common_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -180,7 +180,7 @@ namespace CTR500F_SettingTool
         #endregion
 
 
-        #region ¢¢¢ 通信設定 ¢¢¢
+        #region 通信設定
 
         //-----
         //  Display

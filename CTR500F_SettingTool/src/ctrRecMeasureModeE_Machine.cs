@@ -463,8 +463,8 @@ namespace CTR500F_SettingTool
                     // For machine 3 this gives "SC000010000303": fixed prefix, two-digit machine
                     // number, start code.
                     string cmd = "SC00001000" + P_MachineNo.ToString("D2") + "03";
-                    // ERR.IF (110) is the error code passed to CTR500F_IF. BCC and CR are appended. Only
-                    // the start command waits for a return.
+                    // ERR.IF (110) is the error code passed to CTR500F_IF. BCC and CR are
+                    // appended. Only the start command waits for a return.
                     if (com_SendCommand(cmd, DEF.ERR.IF, true, true,true) == true)
                     {
                         ret_cd = true;

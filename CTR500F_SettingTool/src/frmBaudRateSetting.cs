@@ -262,8 +262,8 @@ namespace CTR500F_SettingTool
             {
                 bool ret = false;
                 // Queues the D1_Common range from 0 to ADR_SIZE. The call matches Write_CTR500F
-                // except for the first argument (READ here, WRITE there). The port is opened for this one
-                // exchange only.
+                // except for the first argument (READ here, WRITE there). The port is opened for
+                // this one exchange only.
                 SerialIF.AddQueueEEP(DEF.SerialIF.Mode.READ, AppData.Setting.stgPC.Retry, "D1_Common", 1, 0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
                 if (SerialIF.PortOpen(ref comPort, AppData.Setting.stgPC.PortNo))
                 {

@@ -124,8 +124,8 @@ namespace CTR500F_SettingTool
                 //    モードD受信開始コマンドを送信
                 if (SerialIF.PortOpen(ref comPort, AppData.Setting.stgPC.PortNo))
                 {
-                    // ERR.IF (110) is the message code passed for a failed exchange. Per the doc comment, 0
-                    // would suppress the message.
+                    // ERR.IF (110) is the message code passed for a failed exchange. Per the doc
+                    // comment, 0 would suppress the message.
                     if (com_SendCommand("SC000010000300000", DEF.ERR.IF))
                     {
                         // Receive mode, the button text and the cleared grid change only when the

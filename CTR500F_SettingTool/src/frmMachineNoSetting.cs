@@ -216,8 +216,8 @@ namespace CTR500F_SettingTool
             try
             {
                 bool ret = false;
-                // The first argument is READ here and WRITE in Write_CTR500F, over the same D1_Common
-                // range. The port is open only for this exchange.
+                // The first argument is READ here and WRITE in Write_CTR500F, over the same
+                // D1_Common range. The port is open only for this exchange.
                 SerialIF.AddQueueEEP(DEF.SerialIF.Mode.READ, AppData.Setting.stgPC.Retry, "D1_Common", 1, 0, (short)DEF.ADR.BL00_COMMON.ADR_SIZE);
                 if (SerialIF.PortOpen(ref comPort , AppData.Setting.stgPC.PortNo))
                 {
